@@ -1,0 +1,18 @@
+namespace dbicLabelDemo
+{
+    internal static class Program
+    {
+        /// <summary>
+        ///  The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // To customize application configuration such as set high DPI settings or default font,
+            // see https://aka.ms/applicationconfiguration.
+            ApplicationConfiguration.Initialize();
+            // Run returns when Form1 closes, and the process ends after that.
+            Application.Run(new Form1());
+        }
+    }
+}
