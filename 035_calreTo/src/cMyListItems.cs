@@ -3,7 +3,7 @@ namespace calreTo
    #region namespaces
 
    using System.Drawing;
-   using Zalvevik.WinControl;
+   using Dbi.WinControl;
 
    #endregion
 
@@ -25,9 +25,9 @@ namespace calreTo
       int m_nWidth;
       int m_nHeight;
       enumItemType m_enumType;
-      private zalvevikNodeItem m_objNodeItem;
+      private dbiNodeItem m_objNodeItem;
 
-      public CMyListItems(Rectangle rcRect, enumItemType nType, zalvevikNodeItem objNodeItem)
+      public CMyListItems(Rectangle rcRect, enumItemType nType, dbiNodeItem objNodeItem)
       {
 
          SetDefaults();
@@ -89,7 +89,7 @@ namespace calreTo
          }
       }
 
-      public zalvevikNodeItem NodeItem
+      public dbiNodeItem NodeItem
       {
          get
          {
