@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Program.Tests
+{
+    // Drives a part's real form the way a user would: find controls by name, raise the protected
+    // input events, answer a modal dialog, and catch what a web link hands to `cmd`.
+    internal static class Ui
+    {
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+            => (T)root.Controls.Find(name, true).Single();
+
+        public static object Field(object target, string name)
+            => target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+
+        // Calls a protected On… method, e.g. Raise(label, "OnMouseEnter", EventArgs.Empty).
+        public static void Raise(object control, string method, params object[] args)
+        {
+            var m = control.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == method && x.GetParameters().Length == args.Length);
+            m.Invoke(control, args);
+            Application.DoEvents();
+        }
+
+        // Runs `open`, which shows a modal dialog, and closes the first new form it opens with `result`.
+        public static void AnswerModal(Action open, DialogResult result, Action<Form> before = null)
+        {
+            var known = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !known.Contains(f) && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                before?.Invoke(dialog);
+                dialog.DialogResult = result;
+            };
+            timer.Start();
+            try { open(); } finally { timer.Dispose(); }
+        }
+
+        // Runs `click` with a `cmd` on PATH that records its arguments; returns what it was given.
+        public static string WebLink(Action click)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "cmd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string log = Path.Combine(dir, "args");
+            File.WriteAllText(Path.Combine(dir, "cmd"), "#!/bin/sh\necho \"$@\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(dir, "cmd")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                click();
+                for (int i = 0; i < 50 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+                return File.Exists(log) ? File.ReadAllText(log) : "";
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+    }
+}
