@@ -8,7 +8,9 @@ namespace evriBex {
 			Application.EnableVisualStyles();
 			// Likewise must precede the first window, or the call throws.
 			Application.SetCompatibleTextRenderingDefault(false);
+#if NET
 			Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
 		}
 	}
 }

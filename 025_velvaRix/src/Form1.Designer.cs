@@ -1033,7 +1033,7 @@ namespace velvaRix
             // 
             // PictureBox1
             // 
-            PictureBox1.Image = Properties.Resources.SCNetLogo;
+            PictureBox1.Image = Properties.Resources.ValroRelLogo;
             PictureBox1.Location = new global::System.Drawing.Point(12, 4);
             PictureBox1.Name = "PictureBox1";
             PictureBox1.Size = new global::System.Drawing.Size(300, 83);
