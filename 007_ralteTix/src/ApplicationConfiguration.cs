@@ -10,6 +10,8 @@ static class ApplicationConfiguration
         // Visual styles and text rendering must be set before any window is created.
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+#if NET
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }

@@ -12,7 +12,9 @@ namespace belbeZo
 			System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 			// SystemAware scales to the primary screen DPI at start; the demo screens use
 			// AutoScaleMode.None with fixed pixel layouts.
+#if NET
 			System.Windows.Forms.Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
 		}
 	}
 }
