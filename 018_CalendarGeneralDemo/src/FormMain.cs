@@ -69,7 +69,7 @@ namespace CalendarGeneralDemo
             LoadAppointments();
 
             // default appointment detail to the calendar's current setting
-            ComboBoxAppointmentDetail.SelectedValue = dbicCalendar1.AppointmentDetail;
+            ComboBoxAppointmentDetail.SelectedItem = dbicCalendar1.AppointmentDetail;
 
             // default selected mode to multiple
             dbicCalendar1.SelectedMode = enumSelectedMode.Multiple;
