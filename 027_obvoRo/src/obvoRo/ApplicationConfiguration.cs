@@ -11,6 +11,8 @@ static class ApplicationConfiguration
         // Must run before any control is created, otherwise Windows Forms throws.
         Application.SetCompatibleTextRenderingDefault(false);
         // Also must precede window creation.
+#if NET
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }

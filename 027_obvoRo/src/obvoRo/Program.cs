@@ -13,6 +13,6 @@ static class Program
         ApplicationConfiguration.Initialize();
         // Blocks until the form closes; configuration must already be applied, since visual styles
         // and DPI mode take effect only before the first window.
-        Application.Run(new zenletoExplorerBar.Form1());
+        Application.Run(new dbicExplorerBar.Form1());
     }
 }
