@@ -329,7 +329,7 @@ namespace evriBex
             DbiButton3.PictureOver = (System.Drawing.Image)resources.GetObject("DbiButton3.PictureOver");
             DbiButton3.Size = new System.Drawing.Size(92, 90);
             DbiButton3.SoundClick = "Ctclick.wav";
-            DbiButton3.SoundOver = "whoosh.wav";
+            DbiButton3.SoundOver = "Whoosh.wav";
             DbiButton3.TabIndex = 38;
             DbiButton3.Text = "DbiButton3";
             // 

@@ -19,6 +19,7 @@ namespace Dbi.WinControl.Button
     public class dbiButton : Control
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private readonly SoundPlayer player = new SoundPlayer();
         private bool over, pressed, toggledDown;
 
         public dbiButton()
@@ -75,11 +76,12 @@ namespace Dbi.WinControl.Button
             return state ?? Picture;
         }
 
-        // A missing or empty sound file is ignored, as is a machine without a sound device.
-        private static void Play(string file)
+        // A missing or empty sound file name is ignored.
+        private void Play(string file)
         {
             if (file.Length == 0 || !File.Exists(file)) return;
-            try { new SoundPlayer(file).Play(); } catch (Exception) { }
+            player.SoundLocation = file;
+            player.Play();
         }
 
         protected override void OnMouseEnter(EventArgs e)
