@@ -24,7 +24,7 @@ namespace belbeZo
         internal System.Windows.Forms.RadioButton RadioButtonFKTwo;
         internal System.Windows.Forms.RadioButton RadioButtonFKOne;
         internal System.Windows.Forms.RadioButton RadioButtonFKNone;
-        internal Zalvevik.WinControl.Calc.belbeZo belbeZo1;
+        internal Dbi.WinControl.Calc.belbeZo belbeZo1;
 
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
@@ -42,7 +42,7 @@ namespace belbeZo
             this.RadioButtonFKTwo = new System.Windows.Forms.RadioButton();
             this.RadioButtonFKOne = new System.Windows.Forms.RadioButton();
             this.RadioButtonFKNone = new System.Windows.Forms.RadioButton();
-            this.belbeZo1 = new Zalvevik.WinControl.Calc.belbeZo();
+            this.belbeZo1 = new Dbi.WinControl.Calc.belbeZo();
             this.GroupBox1.SuspendLayout();
             this.SuspendLayout();
             //
@@ -124,7 +124,7 @@ namespace belbeZo
             this.belbeZo1.ButtonBorderColor = System.Drawing.Color.LightSteelBlue;
             this.belbeZo1.ButtonBorderColorDown = System.Drawing.Color.Empty;
             this.belbeZo1.ButtonBorderColorOver = System.Drawing.Color.Empty;
-            this.belbeZo1.ButtonFillType = Zalvevik.enumFillType.SingleColor;
+            this.belbeZo1.ButtonFillType = Dbi.enumFillType.SingleColor;
             this.belbeZo1.ClearColor = System.Drawing.Color.Blue;
             this.belbeZo1.DisplayFont = new System.Drawing.Font("Calibri", 14f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.belbeZo1.DisplayForeColor = System.Drawing.Color.FromArgb(64, 64, 64);

@@ -21,21 +21,21 @@ namespace belbeZo
             // handler acting only for the newly selected option.
             if (RadioButtonFKNone.Checked)
             {
-                belbeZo1.FunctionKeys = Zalvevik.WinControl.Calc.enumFunctionKeys.None;
+                belbeZo1.FunctionKeys = Dbi.WinControl.Calc.enumFunctionKeys.None;
             }
         }
         private void RadioButtonFKOne_CheckedChanged(object sender, System.EventArgs e)
         {
             if (RadioButtonFKOne.Checked)
             {
-                belbeZo1.FunctionKeys = Zalvevik.WinControl.Calc.enumFunctionKeys.OneFunctionKey;
+                belbeZo1.FunctionKeys = Dbi.WinControl.Calc.enumFunctionKeys.OneFunctionKey;
             }
         }
         private void RadioButtonFKTwo_CheckedChanged(object sender, System.EventArgs e)
         {
             if (RadioButtonFKTwo.Checked)
             {
-                belbeZo1.FunctionKeys = Zalvevik.WinControl.Calc.enumFunctionKeys.TwoFunctionKeys;
+                belbeZo1.FunctionKeys = Dbi.WinControl.Calc.enumFunctionKeys.TwoFunctionKeys;
             }
         }
         private void belbeZo1_Function1(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace belbeZo
         }
         internal System.Windows.Forms.Label Label6;
         internal PropertyGrid PropertyGridbelbeZo;
-        internal Zalvevik.WinControl.Calc.belbeZo BelbeZoProperties;
+        internal Dbi.WinControl.Calc.belbeZo BelbeZoProperties;
 
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
@@ -32,7 +32,7 @@ namespace belbeZo
         {
             this.Label6 = new System.Windows.Forms.Label();
             this.PropertyGridbelbeZo = new System.Windows.Forms.PropertyGrid();
-            this.BelbeZoProperties = new Zalvevik.WinControl.Calc.belbeZo();
+            this.BelbeZoProperties = new Dbi.WinControl.Calc.belbeZo();
             this.SuspendLayout();
             //
             //Label6
@@ -66,7 +66,7 @@ namespace belbeZo
             this.BelbeZoProperties.ButtonBackColorOverTo = System.Drawing.Color.Empty;
             this.BelbeZoProperties.ButtonBorderColorDown = System.Drawing.Color.Empty;
             this.BelbeZoProperties.ButtonBorderColorOver = System.Drawing.Color.Empty;
-            this.BelbeZoProperties.ButtonFillType = Zalvevik.enumFillType.SingleColor;
+            this.BelbeZoProperties.ButtonFillType = Dbi.enumFillType.SingleColor;
             this.BelbeZoProperties.ClearColor = System.Drawing.Color.Black;
             this.BelbeZoProperties.DisplayBackColor = System.Drawing.Color.White;
             this.BelbeZoProperties.DisplayFont = new System.Drawing.Font("Calibri", 14F);

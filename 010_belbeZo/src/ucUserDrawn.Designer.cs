@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Zalvevik.WinControl;
+using Dbi.WinControl;
 
 
 namespace belbeZo
@@ -22,7 +22,7 @@ namespace belbeZo
         internal System.Windows.Forms.CheckBox CheckBoxUserDrawnDisplay;
         internal System.Windows.Forms.CheckBox CheckBoxUserDrawnButton;
         internal System.Windows.Forms.Label Label4;
-        internal Zalvevik.WinControl.Calc.belbeZo BelbeZo1;
+        internal Dbi.WinControl.Calc.belbeZo BelbeZo1;
 
         //Required by the Windows Form Designer
         private System.ComponentModel.IContainer components;
@@ -36,7 +36,7 @@ namespace belbeZo
             this.CheckBoxUserDrawnDisplay = new System.Windows.Forms.CheckBox();
             this.CheckBoxUserDrawnButton = new System.Windows.Forms.CheckBox();
             this.Label4 = new System.Windows.Forms.Label();
-            this.BelbeZo1 = new Zalvevik.WinControl.Calc.belbeZo();
+            this.BelbeZo1 = new Dbi.WinControl.Calc.belbeZo();
             this.SuspendLayout();
             //
             //CheckBoxUserDrawnDisplay
@@ -92,7 +92,7 @@ namespace belbeZo
             this.BelbeZo1.ButtonBorderColor = System.Drawing.Color.LightSteelBlue;
             this.BelbeZo1.ButtonBorderColorDown = System.Drawing.Color.Empty;
             this.BelbeZo1.ButtonBorderColorOver = System.Drawing.Color.Empty;
-            this.BelbeZo1.ButtonFillType = Zalvevik.enumFillType.SingleColor;
+            this.BelbeZo1.ButtonFillType = Dbi.enumFillType.SingleColor;
             this.BelbeZo1.ClearColor = System.Drawing.Color.Blue;
             this.BelbeZo1.DisplayFont = new System.Drawing.Font("Calibri", 14f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.BelbeZo1.DisplayForeColor = System.Drawing.Color.FromArgb(64, 64, 64);

@@ -29,7 +29,7 @@ public partial class ucUserDrawn : System.Windows.Forms.UserControl
     /// When the box is checked, the control's own painting is turned off and the display is painted
     /// blue with white text; unchecked, the event leaves painting to the control.
     /// </summary>
-    private void BelbeZo1_UserDrawnDisplayArea(object sender, Zalvevik.WinControl.Calc.UserDrawnDisplayAreaEventArgs e)
+    private void BelbeZo1_UserDrawnDisplayArea(object sender, Dbi.WinControl.Calc.UserDrawnDisplayAreaEventArgs e)
     {
         if (CheckBoxUserDrawnDisplay.Checked == true)
         {
@@ -49,7 +49,7 @@ public partial class ucUserDrawn : System.Windows.Forms.UserControl
     /// <summary>
     /// Replaces each button's painting with a blue fill and white label when the box is checked.
     /// </summary>
-    private void BelbeZo1_UserDrawnButton(object sender, Zalvevik.WinControl.Calc.UserDrawnButtonEventArgs e)
+    private void BelbeZo1_UserDrawnButton(object sender, Dbi.WinControl.Calc.UserDrawnButtonEventArgs e)
     {
         if (CheckBoxUserDrawnButton.Checked == true)
         {
@@ -65,80 +65,80 @@ public partial class ucUserDrawn : System.Windows.Forms.UserControl
             // Buttons with no case here get an empty label, so they show as plain blue squares.
             switch (e.CalculatorButton)
             {
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnAdd:
+                case Dbi.WinControl.Calc.enumCalcButton.btnAdd:
                     text = "+";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnClear:
+                case Dbi.WinControl.Calc.enumCalcButton.btnClear:
                     text = "Clear";
                     textLeft = 0;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnSquareRoot:
+                case Dbi.WinControl.Calc.enumCalcButton.btnSquareRoot:
                     text = "sqrt";
                     // A negative offset shifts the wider "sqrt" text left of the button edge, e.g.
                     // X 40 draws at 36.
                     textLeft = -4;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnSubtract:
+                case Dbi.WinControl.Calc.enumCalcButton.btnSubtract:
                     text = "-";
                     textLeft = 12;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnMultiply:
+                case Dbi.WinControl.Calc.enumCalcButton.btnMultiply:
                     text = "*";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnEquals:
+                case Dbi.WinControl.Calc.enumCalcButton.btnEquals:
                     text = "=";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnDivide:
+                case Dbi.WinControl.Calc.enumCalcButton.btnDivide:
                     text = "/";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnBackSpace:
+                case Dbi.WinControl.Calc.enumCalcButton.btnBackSpace:
                     text = "Back";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnPercent:
+                case Dbi.WinControl.Calc.enumCalcButton.btnPercent:
                     text = "%";
                     textLeft = 2;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnSign:
+                case Dbi.WinControl.Calc.enumCalcButton.btnSign:
                     text = "+/-";
                     textLeft = 2;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnDecimal:
+                case Dbi.WinControl.Calc.enumCalcButton.btnDecimal:
                     text = ".";
                     textLeft = 12;
                     textTop = -2;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btnInverse:
+                case Dbi.WinControl.Calc.enumCalcButton.btnInverse:
                     text = "1/x";
                     textLeft = 0;
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn1:
+                case Dbi.WinControl.Calc.enumCalcButton.btn1:
                     text = "1";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn2:
+                case Dbi.WinControl.Calc.enumCalcButton.btn2:
                     text = "2";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn3:
+                case Dbi.WinControl.Calc.enumCalcButton.btn3:
                     text = "3";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn4:
+                case Dbi.WinControl.Calc.enumCalcButton.btn4:
                     text = "4";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn5:
+                case Dbi.WinControl.Calc.enumCalcButton.btn5:
                     text = "5";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn6:
+                case Dbi.WinControl.Calc.enumCalcButton.btn6:
                     text = "6";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn7:
+                case Dbi.WinControl.Calc.enumCalcButton.btn7:
                     text = "7";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn8:
+                case Dbi.WinControl.Calc.enumCalcButton.btn8:
                     text = "8";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn9:
+                case Dbi.WinControl.Calc.enumCalcButton.btn9:
                     text = "9";
                     break;
-                case Zalvevik.WinControl.Calc.enumCalcButton.btn0:
+                case Dbi.WinControl.Calc.enumCalcButton.btn0:
                     text = "0";
                     break;
             }
