@@ -230,11 +230,11 @@ namespace velvaRix
 
 		/// <summary>
 		/// Index 1 of dbicTabs2 is the Properties page. Its grid edits dbicTabs1 directly, so the
-		/// options are read back from it.
+		/// options are read back from it on return to the General page (index 0).
 		/// </summary>
 		private void dbicTabs2_TabChange(object sender, TabChangeEventArgs e)
 		{
-			if (e.NewValue == 1)
+			if (e.NewValue == 0)
 			{
 				PrepOptions();
 			}
