@@ -57,7 +57,7 @@ namespace dbicListReporting
             // default program for its file type.
             if (e.Column == 6)
             {
-                string DocumentPath = @"Content\" + e.Item.Tag.ToString();
+                string DocumentPath = Path.Combine("Content", e.Item.Tag.ToString());
                 var _processStartInfo = new ProcessStartInfo()
                 {
                     FileName = DocumentPath,
@@ -77,7 +77,7 @@ namespace dbicListReporting
                 dbicListReports.Items.Clear();
                 // ReadXMLFile loads this report's layout; Items.Clear runs first so rows from the
                 // other report are not kept.
-                dbicListReports.ReadXMLFile(@"Content\AutoInventory.xml");
+                dbicListReports.ReadXMLFile(Path.Combine("Content", "AutoInventory.xml"));
                 // Each report sets its own print margins. Inventory uses wider side margins than
                 // the sales report.
                 NumericUpDownPMLeft.Value = 134;
@@ -94,7 +94,7 @@ namespace dbicListReporting
             if (RadioButtonWeeklySalesDetail.Checked)
             {
                 dbicListReports.Items.Clear();
-                dbicListReports.ReadXMLFile(@"Content\WeeklySalesDetail.xml");
+                dbicListReports.ReadXMLFile(Path.Combine("Content", "WeeklySalesDetail.xml"));
                 NumericUpDownPMLeft.Value = 100;
                 NumericUpDownPMRight.Value = 100;
                 NumericUpDownPMBottom.Value = 50;

@@ -7,7 +7,9 @@ namespace dbicListCustomControls
             Application.EnableVisualStyles();
             // These settings must be applied before the first window is created.
             Application.SetCompatibleTextRenderingDefault(false);
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

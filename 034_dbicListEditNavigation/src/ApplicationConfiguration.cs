@@ -10,7 +10,9 @@ namespace dbicListEditNavigation {
             // effect afterwards.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }
