@@ -50,17 +50,6 @@ namespace Dbi.WinControl.Calendar
         public DateTime DateEnd { get; }
     }
 
-    public class UserDrawnWeekSummaryEventArgs : EventArgs
-    {
-        public UserDrawnWeekSummaryEventArgs(DateTime date, string text, Graphics g, Rectangle r) { Date = date; Text = text; Graphics = g; Rectangle = r; }
-        public DateTime Date { get; }
-        public string Text { get; set; }
-        public bool PaintBackground { get; set; } = true;
-        public bool PaintText { get; set; } = true;
-        public Graphics Graphics { get; }
-        public Rectangle Rectangle { get; }
-    }
-
     public delegate void AppointmentItemEventHandler(object sender, AppointmentItemEventArgs e);
     public delegate void DateClickEventHandler(object sender, DateEventArgs e);
     public delegate void DateOverEventHandler(object sender, DateEventArgs e);
