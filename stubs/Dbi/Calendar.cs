@@ -474,52 +474,57 @@ namespace Dbi.WinControl.Calendar
 
         // ---- printing and images ----
         // One page per six weeks (Monthly) or per week (Weekly) of PrintDateStart..PrintDateEnd.
-        PrintDocument Document()
+        // Draws the next page into the margins m and says whether more pages follow.
+        bool PrintPage(Graphics g, Rectangle m)
+        {
+            DateTime to = PrintDateEnd < PrintDateStart ? PrintDateStart : PrintDateEnd;
+            int rows = Math.Min(ViewType == enumViewType.Weekly ? 1 : 6, (to - printWeek).Days / 7 + 1);
+            int y = m.Y;
+            foreach (var (text, font) in new[] { (PrintPageTitleText ?? "", PrintPageTitleFont), (PrintPageSubTitleText ?? "", PrintPageSubTitleFont) })
+            {
+                int th = (int)Math.Ceiling(g.MeasureString(text, font).Height);
+                Text(g, text, font, Color.Black, new Rectangle(m.X, y, m.Width, th), ContentAlignment.TopCenter);
+                y += th + 4;
+            }
+            int fh = PrintPageFooterFont.Height + 4;
+            Draw(g, new Rectangle(m.X, y, m.Width, m.Bottom - y - fh), printWeek, rows, PrintDateStart, to, new List<Hit>(), false);
+            Text(g, page.ToString(), PrintPageFooterFont, Color.Black, new Rectangle(m.X, m.Bottom - fh, m.Width, fh), ContentAlignment.BottomCenter);
+            printWeek = printWeek.AddDays(7 * rows);
+            page++;
+            return printWeek <= to;
+        }
+
+        void Print(PrinterSettings settings, bool ask)
         {
             var doc = new PrintDocument();
             doc.BeginPrint += (s, e) => { printWeek = WeekStart(PrintDateStart); page = 1; };
-            doc.PrintPage += (s, e) =>
-            {
-                DateTime to = PrintDateEnd < PrintDateStart ? PrintDateStart : PrintDateEnd;
-                int rows = Math.Min(ViewType == enumViewType.Weekly ? 1 : 6, (to - printWeek).Days / 7 + 1);
-                var m = e.MarginBounds;
-                int y = m.Y;
-                foreach (var (text, font) in new[] { (PrintPageTitleText, PrintPageTitleFont), (PrintPageSubTitleText, PrintPageSubTitleFont) })
-                {
-                    int th = (int)Math.Ceiling(e.Graphics.MeasureString(text ?? "", font).Height);
-                    Text(e.Graphics, text ?? "", font, Color.Black, new Rectangle(m.X, y, m.Width, th), ContentAlignment.TopCenter);
-                    y += th + 4;
-                }
-                int fh = PrintPageFooterFont.Height + 4;
-                Draw(e.Graphics, new Rectangle(m.X, y, m.Width, m.Bottom - y - fh), printWeek, rows, PrintDateStart, to, new List<Hit>(), false);
-                Text(e.Graphics, page.ToString(), PrintPageFooterFont, Color.Black, new Rectangle(m.X, m.Bottom - fh, m.Width, fh), ContentAlignment.BottomCenter);
-                printWeek = printWeek.AddDays(7 * rows);
-                page++;
-                e.HasMorePages = printWeek <= to;
-            };
-            return doc;
+            doc.PrintPage += (s, e) => e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
+            if (settings != null) doc.PrinterSettings = settings;
+            using (var dlg = new PrintDialog { Document = doc })
+                if (!ask || dlg.ShowDialog() == DialogResult.OK) doc.Print();
         }
 
         // Without printer settings the user picks the printer first.
-        public void Print()
-        {
-            using (var dlg = new PrintDialog { Document = Document() })
-                if (dlg.ShowDialog() == DialogResult.OK) dlg.Document.Print();
-        }
+        public void Print() => Print(null, true);
+        public void Print(PrinterSettings settings) => Print(settings, false);
+        public void PrintPreview() => PrintPreview(null);
 
-        public void Print(PrinterSettings settings) { var doc = Document(); doc.PrinterSettings = settings; doc.Print(); }
-
-        public void PrintPreview()
-        {
-            using (var dlg = new PrintDialog { Document = Document() })
-                if (dlg.ShowDialog() == DialogResult.OK) PrintPreview(dlg.PrinterSettings);
-        }
-
+        // Shows the pages as letter-size images (a printer is not needed to look at them).
         public void PrintPreview(PrinterSettings settings)
         {
-            var doc = Document();
-            doc.PrinterSettings = settings;
-            using (var dlg = new PrintPreviewDialog { Document = doc, Width = 800, Height = 600 }) dlg.ShowDialog(this);
+            printWeek = WeekStart(PrintDateStart);
+            page = 1;
+            using (var form = new Form { Text = "Print Preview", Size = new Size(900, 700), AutoScroll = true, StartPosition = FormStartPosition.CenterParent })
+            {
+                for (bool more = true; more; )
+                {
+                    var bmp = new Bitmap(850, 1100);
+                    using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); more = PrintPage(g, new Rectangle(100, 100, 650, 900)); }
+                    form.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10 + (page - 2) * 1110), BorderStyle = BorderStyle.FixedSingle });
+                }
+                form.ShowDialog(this);
+                foreach (PictureBox p in form.Controls) p.Image.Dispose();
+            }
         }
 
         // Writes the calendar to fileName in ImageType's format: 0,0 = as shown, -1,-1 = every week of the range, else that size.
