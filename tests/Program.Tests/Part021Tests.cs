@@ -101,7 +101,7 @@ namespace Program.Tests
         [Fact]
         public void UserDrawnSummariesGetTheRangeTextAndAnIconOnEvenDays()
         {
-            var seen = new List<UserDrawnWeekSummaryEventArgs>();
+            var seen = new List<Dbi.UserDrawnWeekSummaryEventArgs>();
             Calendar.UserDrawnWeekSummary += (s, e) => seen.Add(e);
             Named<RadioButton>("RadioButtonWeekHeaderUserDrawn").Checked = true;
             Calendar.Refresh();
