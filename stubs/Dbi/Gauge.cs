@@ -7,7 +7,6 @@
 // steps of AnimationChange on a timer; Value itself holds the new value at once.
 using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -36,7 +35,6 @@ namespace Dbi.WinControl.Gauge
 
     public delegate void UserDrawnTextEventHandler(object sender, UserDrawnTextEventArgs e);
 
-    [TypeConverter(typeof(ExpandableObjectConverter))]
     public class dbiGaugeObject
     {
         private int value;
@@ -134,7 +132,6 @@ namespace Dbi.WinControl.Gauge
 
         public event UserDrawnTextEventHandler UserDrawnText;
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public dbiGaugeCollection Gauges { get; }
 
         public int Value { get => own.Value; set => own.Value = value; }
