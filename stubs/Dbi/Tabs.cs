@@ -305,14 +305,22 @@ namespace Dbi.WinControl.Tabs
 
         private void PaintTab(Graphics g, TabPage page, bool isSelected, bool isHot, Rectangle r)
         {
+            r.Width--; // the outline's right and bottom edges stay inside the control
+            r.Height--;
             Color back = isSelected && !SelectedBackColor.IsEmpty ? SelectedBackColor : !page.TabBackColor.IsEmpty ? page.TabBackColor : TabBackColor;
             Color border = isSelected && !SelectedBorderColor.IsEmpty ? SelectedBorderColor
                 : TabBorder == enumTabBorder.Colored ? (!page.TabBorderColor.IsEmpty ? page.TabBorderColor : TabBorderColor) : SystemColors.ControlDark;
             using (var path = new GraphicsPath())
             {
                 int slant = TabStyle == enumTabStyle.Angled ? (Horizontal ? r.Height : r.Width) / 3 : 0;
-                if (Horizontal) path.AddPolygon(new[] { new Point(r.X + slant, r.Y), new Point(r.Right - slant, r.Y), new Point(r.Right, r.Bottom), new Point(r.X, r.Bottom) });
-                else path.AddPolygon(new[] { new Point(r.X, r.Y + slant), new Point(r.Right, r.Y), new Point(r.Right, r.Bottom), new Point(r.X, r.Bottom - slant) });
+                // Angled tabs narrow towards their outer edge.
+                switch (TabPosition)
+                {
+                    case enumTabPosition.Bottom: path.AddPolygon(new[] { new Point(r.X, r.Y), new Point(r.Right, r.Y), new Point(r.Right - slant, r.Bottom), new Point(r.X + slant, r.Bottom) }); break;
+                    case enumTabPosition.Left: path.AddPolygon(new[] { new Point(r.X, r.Y + slant), new Point(r.Right, r.Y), new Point(r.Right, r.Bottom), new Point(r.X, r.Bottom - slant) }); break;
+                    case enumTabPosition.Right: path.AddPolygon(new[] { new Point(r.X, r.Y), new Point(r.Right, r.Y + slant), new Point(r.Right, r.Bottom - slant), new Point(r.X, r.Bottom) }); break;
+                    default: path.AddPolygon(new[] { new Point(r.X + slant, r.Y), new Point(r.Right - slant, r.Y), new Point(r.Right, r.Bottom), new Point(r.X, r.Bottom) }); break;
+                }
                 if (!back.IsEmpty) using (var b = new SolidBrush(back)) g.FillPath(b, path);
                 bool framed = TabStyle != enumTabStyle.Flat && (TabStyle != enumTabStyle.IDE || isSelected);
                 if (framed) using (var pen = new Pen(border.IsEmpty ? SystemColors.ControlDark : border)) g.DrawPath(pen, path);
