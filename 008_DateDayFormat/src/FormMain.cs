@@ -92,6 +92,7 @@ namespace DateDayFormat
 			else
 			{
 				ListSelectedDates();
+				GroupBoxDayFormats.Enabled = dbicDate1.SelectedDates.Count > 0;
 			}
 		}
 

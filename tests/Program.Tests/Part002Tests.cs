@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dbi.WinControl.Month;
+using MonthDayFormats;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class Part002Tests : IDisposable
+    {
+        private readonly Form1 form = Ui.Show(new Form1());
+        private dbiMonth Month => Ui.Find<dbiMonth>(form, "dbicMonth1");
+        private T Named<T>(string name) where T : Control => Ui.Find<T>(form, name);
+
+        public Part002Tests() => Month.Refresh();
+
+        public void Dispose() => form.Dispose();
+
+        // Presses on one date and lets go on another, as a drag over the grid.
+        private void Drag(DateTime from, DateTime to)
+        {
+            Ui.Raise(Month, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, At(from).X, At(from).Y, 0));
+            Ui.Raise(Month, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, At(to).X, At(to).Y, 0));
+        }
+
+        private Point At(DateTime day)
+        {
+            var start = (DateTime)typeof(dbiMonth).GetProperty("GridStart", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Month);
+            var cell = (Rectangle)typeof(dbiMonth).GetMethod("CellRect", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Month, new object[] { (day - start).Days });
+            return new Point(cell.X + cell.Width / 2, cell.Bottom - 8);
+        }
+
+        private static DateTime Day(int day) => DateTime.Today.AddDays(day - DateTime.Today.Day);
+
+        [Fact]
+        public void FirstDrawAddsThreeTextedFormatsInTheCurrentMonth()
+        {
+            Assert.Equal(3, Month.DayFormats.Count);
+            Assert.Equal(new[] { Day(7), Day(15), Day(23) }, new[] { Month.DayFormats[0].Start, Month.DayFormats[1].Start, Month.DayFormats[2].Start });
+            Assert.Equal(Day(15).ToString("dddd") + " Text", Month.DayFormats[1].Text);
+            Assert.Equal(Dbi.enumFillType.ReverseDiagonal, Month.DayFormats[0].FillType);
+        }
+
+        [Fact]
+        public void AddFormatsAContiguousSelectionOnceAndMovesToTheNextDay()
+        {
+            Named<CheckBox>("CheckBoxDayFormatEnabled").Checked = true;
+            Named<TextBox>("TextBoxFormatText").Text = "Trip";
+            Named<RadioButton>("RadioButtonImage2").Checked = true;
+            Drag(Day(2), Day(4));
+            Named<Button>("ButtonAddToDayFormats").PerformClick();
+
+            var added = Month.DayFormats[3];
+            Assert.Equal(4, Month.DayFormats.Count);
+            Assert.Equal(Day(2), added.Start);
+            Assert.Equal(Day(4), added.End);
+            Assert.Equal("Trip", added.Text);
+            Assert.Equal(2, added.Image);
+            Assert.Equal(Day(5), Month.Date);
+            Assert.Equal(new[] { Day(5) }, Month.SelectedDates);
+        }
+
+        [Fact]
+        public void AddWithOneSelectedDateFormatsTheCurrentDateAndClearRemovesAll()
+        {
+            Drag(Day(10), Day(10));
+            Named<Button>("ButtonAddToDayFormats").PerformClick();
+            Assert.Equal(Day(10), Month.DayFormats[3].Start);
+            Assert.Equal(Day(11), Month.Date);
+
+            Named<Button>("ButtonClearDayFormats").PerformClick();
+            Assert.Empty(Month.DayFormats);
+        }
+
+        // The sample formats are added with the Enabled box unchecked, so their days take no clicks.
+        [Fact]
+        public void DisabledFormatDaysCannotBeSelected()
+        {
+            Drag(Day(15), Day(15));
+            Assert.DoesNotContain(Day(15), Month.SelectedDates);
+        }
+
+        [Fact]
+        public void AlignmentCombosSetTheControlsAlignment()
+        {
+            Named<ComboBox>("ComboBoxTextAlignment").SelectedItem = ContentAlignment.BottomRight;
+            Named<ComboBox>("ComboBoxImageAlignment").SelectedItem = ContentAlignment.MiddleCenter;
+            Assert.Equal(ContentAlignment.BottomRight, Month.TextAlign);
+            Assert.Equal(ContentAlignment.MiddleCenter, Month.ImageAlign);
+        }
+
+        [Fact]
+        public void WeekHeaderOffHidesAndUserDrawnWritesTheWeekRange()
+        {
+            Named<RadioButton>("RadioButtonWeekHeaderOff").Checked = true;
+            Assert.Equal(enumWeekNumberAlignment.None, Month.WeekNumbersAlign);
+
+            var texts = new List<KeyValuePair<DateTime, string>>();
+            Month.UserDrawnWeekSummary += (s, e) => texts.Add(new KeyValuePair<DateTime, string>(e.Date, e.Text.Trim()));
+            Named<RadioButton>("RadioButtonWeekHeaderUserDrawn").Checked = true;
+            Month.Refresh();
+            Assert.Equal(enumWeekNumberAlignment.BottomLeft, Month.WeekNumbersAlign);
+            Assert.Equal(6, texts.Select(t => t.Key).Distinct().Count());
+            Assert.All(texts, t => Assert.Equal(t.Key.ToString("MMM dd") + "-" + t.Key.AddDays(6).ToString("MMM dd"), t.Value));
+        }
+    }
+}
