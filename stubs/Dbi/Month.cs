@@ -79,11 +79,11 @@ namespace Dbi.WinControl.Month
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public BindingList<dbiAppointmentItem> Appointments { get; } = new BindingList<dbiAppointmentItem>();
 
-        /// <summary>The current (last clicked) date; setting it selects that date alone.</summary>
+        /// <summary>The current (last clicked) date; setting it clears the selection.</summary>
         public DateTime Date
         {
             get => date;
-            set { date = value.Date; SelectedDates.Set(new[] { date }); }
+            set { date = value.Date; SelectedDates.Clear(); }
         }
 
         public DateTime ShowDate { get => showDate; set { showDate = value.Date; Invalidate(); } }
@@ -394,6 +394,7 @@ namespace Dbi.WinControl.Month
                 DateFill.Fill(g, Rectangle.Inflate(r, -1, -1), SelectedBackColor, SelectedBackColorTo, enumFillType.Vertical);
                 using (var pen = new Pen(BorderColor, 2)) g.DrawRectangle(pen, Rectangle.Inflate(r, -2, -2));
             }
+            if (d == date) ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -4, -4));
             var dateRect = new Rectangle(r.X, r.Y, r.Width, AppointmentMargin.Top);
             if (d == DateTime.Today) DateFill.Fill(g, dateRect, TodayBackColor, TodayBackColorTo, TodayFillType);
             string label = d.Day == 1 ? d.ToString("MMM d", Culture) : d.Day.ToString();

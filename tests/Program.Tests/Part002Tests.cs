@@ -62,7 +62,7 @@ namespace Program.Tests
             Assert.Equal("Trip", added.Text);
             Assert.Equal(2, added.Image);
             Assert.Equal(Day(5), Month.Date);
-            Assert.Equal(new[] { Day(5) }, Month.SelectedDates);
+            Assert.Empty(Month.SelectedDates);
         }
 
         [Fact]
