@@ -81,7 +81,7 @@ namespace quavaLio
                 // early in the filter expression.
                 System.String MySelectFilter = "CompanyID = '" + myCompanyResult["ID"].ToString().Replace("'", "''") + "'";
                 DataRow[] foundRows;
-                foundRows = Contacts.Select(MySelectFilter);
+                foundRows = SortedContacts.Select(MySelectFilter);
 
                 foreach (DataRow MyContactsRow in foundRows)
                 {
@@ -176,7 +176,8 @@ namespace quavaLio
                 }
                 if (e.ColumnIndex == 2)
                 {
-                    timePicker.Text = e.Text;
+                    // Set through Value: Mono's Text setter takes only its own long time format.
+                    timePicker.Value = DateTime.Parse(e.Text);
                 }
             }
             else

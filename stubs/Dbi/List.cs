@@ -273,6 +273,12 @@ namespace Dbi.WinControl
         public bool Handled { get; set; }
     }
 
+    public class dbiPageSettings
+    {
+        /// <summary>Page margins in 1/100 inch.</summary>
+        public Margins Margins { get; } = new Margins(100, 100, 100, 100);
+    }
+
     /// <summary>The list control: title, column headers, rows with cells, a vertical scroll bar.</summary>
     public class DbiListControl : Panel
     {
@@ -302,7 +308,6 @@ namespace Dbi.WinControl
         private int editColumn = -1;
         private string editOriginal;
         private Control editor;
-        private PageSettings pageSettings;
 
         public DbiListControl()
         {
@@ -313,7 +318,8 @@ namespace Dbi.WinControl
             Items = new dbiNodeCollection(this, null);
             Columns = new dbiColumnCollection(this);
             SelectedItems = new dbiSelectedCollection(this);
-            TextBox = new EditBox { Visible = false, BorderStyle = BorderStyle.None, AutoSize = false };
+            // Multiline lets BeforeCellEdit's Height hold; the list takes Enter itself.
+            TextBox = new EditBox { Visible = false, BorderStyle = BorderStyle.None, Multiline = true, WordWrap = false };
             foreach (Control c in new Control[] { TextBox, comboBox })
             {
                 c.KeyDown += EditorKeyDown;
@@ -419,8 +425,8 @@ namespace Dbi.WinControl
         public enumPrintListFormat PrintListFormat { get; set; }
         public enumPrintReportType PrintReportType { get; set; }
 
-        /// <summary>The page settings Print and PrintPreview use (margins in 1/100 inch).</summary>
-        public PageSettings PrintPageSettings => pageSettings ??= new PageSettings { Margins = new Margins(100, 100, 100, 100) };
+        /// <summary>The page settings Print and PrintPreview use.</summary>
+        public dbiPageSettings PrintPageSettings { get; } = new dbiPageSettings();
 
         private int TitleBand => DisplayTitle ? TitleHeight : 0;
         private int RowsTop => TitleBand + (DisplayHeader && Columns.Count > 0 ? HeaderHeight : 0);
@@ -656,9 +662,9 @@ namespace Dbi.WinControl
             else editor = TextBox;
             editor.Text = editOriginal;
             editor.Font = node.Font ?? Font;
-            editor.Bounds = new Rectangle(args.X, args.Y, args.Width, args.Height);
             editor.Visible = true;
             editor.BringToFront();
+            editor.Bounds = new Rectangle(args.X, args.Y, args.Width, args.Height);
             editor.Focus();
             TextBox.SelectAll();
         }
@@ -961,34 +967,61 @@ namespace Dbi.WinControl
         /// <summary>Prints the rows (all for Full and Detail, else those in view) on the default printer.</summary>
         public void Print()
         {
-            using (var document = CreateDocument()) document.Print();
+            var rows = PrintRows();
+            int next = 0;
+            using (var document = new PrintDocument())
+            {
+                document.DefaultPageSettings.Margins = PrintPageSettings.Margins;
+                document.PrintPage += (s, e) =>
+                {
+                    next = DrawPage(e.Graphics, e.MarginBounds, rows, next);
+                    e.HasMorePages = next < rows.Count;
+                };
+                document.Print();
+            }
         }
 
+        /// <summary>Shows the pages Print would give, on letter paper (1/100 inch per pixel). Drawn
+        /// here, not through a PrintDocument, which Mono runs only with a printer installed.</summary>
         public void PrintPreview()
         {
-            using (var document = CreateDocument())
-            using (var dialog = new PrintPreviewDialog { Document = document, Width = 800, Height = 700 })
-                dialog.ShowDialog(FindForm());
+            var rows = PrintRows();
+            var m = PrintPageSettings.Margins;
+            var pages = new List<Bitmap>();
+            for (int next = 0; next < rows.Count || pages.Count == 0;)
+            {
+                var page = new Bitmap(850, 1100);
+                using (var g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    next = DrawPage(g, new Rectangle(m.Left, m.Top, 850 - m.Left - m.Right, 1100 - m.Top - m.Bottom), rows, next);
+                }
+                pages.Add(page);
+            }
+            using (var form = new Form { Text = "Print Preview", ClientSize = new Size(900, 700), StartPosition = FormStartPosition.CenterParent })
+            {
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.AppWorkspace };
+                foreach (var page in pages)
+                    panel.Controls.Add(new PictureBox { Image = page, Size = new Size(425, 550), SizeMode = PictureBoxSizeMode.Zoom });
+                form.Controls.Add(panel);
+                form.ShowDialog(FindForm());
+            }
+            pages.ForEach(p => p.Dispose());
         }
 
-        private PrintDocument CreateDocument()
+        private List<dbiNodeItem> PrintRows()
         {
-            var document = new PrintDocument();
-            document.DefaultPageSettings.Margins = (Margins)PrintPageSettings.Margins.Clone();
-            document.DefaultPageSettings.Landscape = PrintPageSettings.Landscape;
             var rows = VisibleRows();
-            if (PrintReportType != enumPrintReportType.Full && PrintReportType != enumPrintReportType.Detail)
-                rows = rows.Skip(topIndex).Take(RowsFitting(rows, topIndex, 1)).ToList();
-            int next = 0;
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
-            {
-                next = DrawList(e.Graphics, e.MarginBounds, rows, next, true);
-                if (PrintPageBorder != Dbi.enumBorderType.None && PrintPageBorder != Dbi.enumBorderType.NoBorder)
-                    e.Graphics.DrawRectangle(Pens.Black, e.MarginBounds);
-                e.HasMorePages = next < rows.Count;
-            };
-            return document;
+            return PrintReportType == enumPrintReportType.Full || PrintReportType == enumPrintReportType.Detail ? rows
+                : rows.Skip(topIndex).Take(RowsFitting(rows, topIndex, 1)).ToList();
+        }
+
+        private int DrawPage(Graphics g, Rectangle margins, List<dbiNodeItem> rows, int first)
+        {
+            int next = DrawList(g, margins, rows, first, true);
+            if (PrintPageBorder != Dbi.enumBorderType.None && PrintPageBorder != Dbi.enumBorderType.NoBorder)
+                g.DrawRectangle(Pens.Black, margins);
+            return next;
         }
 
         // ---- layout files ----
