@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using dbicDateAnimation;
+using Dbi.WinControl.Date;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class Part028Tests : IDisposable
+    {
+        private readonly Form1 form = Ui.Show(new Form1());
+        private dbiDate Cal => Ui.Find<dbiDate>(form, "dbicDate1");
+        private T Named<T>(string name) where T : Control => Ui.Find<T>(form, name);
+        private decimal Increment => Named<NumericUpDown>("NumIncrement").Value;
+        private decimal Interval => Named<NumericUpDown>("NumInterval").Value;
+
+        public void Dispose() => form.Dispose();
+
+        [Fact]
+        public void LoadSetsHorizontalPixelAnimationAndTheMonthImages()
+        {
+            Assert.Equal(enumAnimationEffect.Horizontal, Cal.AnimationEffect);
+            Assert.Equal(enumAnimationType.Pixels, Cal.AnimationType);
+            Assert.Equal(new[] { 15m, 2m }, new[] { Increment, Interval });
+            Assert.Equal(enumBackImageArea.Header, Cal.BackImageArea);
+            Assert.Equal(enumBackImageLayout.Stretch, Cal.BackImageLayout);
+            Assert.Same(Named<PictureBox>("pictureJune").Image, Cal.MonthImages.June);
+        }
+
+        [Fact]
+        public void EffectRadiosApplyTheirDefaultsAndArrowOrientation()
+        {
+            Named<RadioButton>("optZoom").Checked = true;
+            Assert.Equal(enumAnimationEffect.Zoom, Cal.AnimationEffect);
+            Assert.Equal(new[] { 10m, 15m }, new[] { Increment, Interval });
+            Assert.Equal(enumArrowOrientation.Horz, Cal.ArrowOrientation);
+
+            Named<RadioButton>("optVert").Checked = true;
+            Assert.Equal(new[] { 15m, 3m }, new[] { Increment, Interval });
+            Assert.Equal(enumArrowOrientation.Vert, Cal.ArrowOrientation);
+        }
+
+        [Fact]
+        public void OpacityTypeTakesTheOpacityDefaults()
+        {
+            Named<RadioButton>("optFade").Checked = true;
+            Named<CheckBox>("chkType").Checked = false;
+            Assert.Equal(enumAnimationType.Opacity, Cal.AnimationType);
+            Assert.Equal(new[] { 15, 15 }, new[] { Cal.AnimationIncrement, Cal.AnimationInterval });
+        }
+
+        [Fact]
+        public void SpinnersAreaAndReverseReachTheControl()
+        {
+            Named<NumericUpDown>("NumIncrement").Value = 7;
+            Named<NumericUpDown>("NumInterval").Value = 9;
+            Named<RadioButton>("radioAreaBody").Checked = true;
+            Named<CheckBox>("chkRev").Checked = true;
+            Assert.Equal(new[] { 7, 9 }, new[] { Cal.AnimationIncrement, Cal.AnimationInterval });
+            Assert.Equal(enumAnimationArea.Body, Cal.AnimationArea);
+            Assert.True(Cal.AnimationInReverse);
+        }
+
+        [Fact]
+        public void BackgroundImageRadiosSetAreaAndLayout()
+        {
+            Named<RadioButton>("radioBackAll").Checked = true;
+            Named<RadioButton>("radioImageTile").Checked = true;
+            Assert.Equal(enumBackImageArea.All, Cal.BackImageArea);
+            Assert.Equal(enumBackImageLayout.Tile, Cal.BackImageLayout);
+            Named<RadioButton>("radioBackNone").Checked = true;
+            Assert.Equal(enumBackImageArea.Header, Cal.BackImageArea);
+        }
+
+        [Fact]
+        public void MonthButtonsStepTheShownMonth()
+        {
+            DateTime shown = Cal.ShowDate;
+            foreach (bool next in new[] { true, true, false })
+            {
+                var r = (Rectangle)typeof(dbiDate).GetMethod("ButtonRect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cal, new object[] { next });
+                var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                Ui.Raise(Cal, "OnMouseDown", e);
+                Ui.Raise(Cal, "OnMouseUp", e);
+            }
+            Assert.Equal(shown.AddMonths(1), Cal.ShowDate);
+        }
+    }
+}
