@@ -149,7 +149,7 @@ namespace DayviewColoring
 
       this.dbicDayView1.CustomAreas.Add(CustomArea1);
 
-      CustomArea CustomArea2 = new CustomArea();
+      dbiCustomArea CustomArea2 = new dbiCustomArea();
 
       CustomArea2.BackColor = Color.Red;
 

@@ -1,6 +1,6 @@
-// Stand-in for the Dbi PIM items (appointments, contacts, locations, tasks, day formats) and the
-// types the Dbi date controls share (the date collection, the week-summary event data and the
-// shared enums), written from the callers in this project.
+// Stand-in for the Dbi PIM items (appointments, contacts, locations, tasks, day formats, custom
+// areas) and the types the Dbi date controls share (the date collection, the week-summary event
+// data and the shared enums), written from the callers in this project.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -89,6 +89,22 @@ namespace Dbi.PIM
         public bool Enabled { get; set; } = true;
 
         public bool Contains(DateTime date) => date.Date >= Start && date.Date <= End;
+    }
+
+    /// <summary>A coloured block over Start..End; with a contact, location or task ID only in that item's columns.</summary>
+    public class dbiCustomArea
+    {
+        public dbiCustomArea() { }
+        public dbiCustomArea(DateTime start, DateTime end, Color backColor) { Start = start; End = end; BackColor = backColor; }
+
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public Color BackColor { get; set; }
+        public Color BackColorTo { get; set; }
+        public enumFillType FillType { get; set; }
+        public string ContactID { get; set; }
+        public string LocationID { get; set; }
+        public string TaskID { get; set; }
     }
 }
 

@@ -1,14 +1,12 @@
 using System.CodeDom.Compiler;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 
 namespace dbicDayViewTimeLine.Properties
 {
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "18.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [SupportedOSPlatform("windows")]
     internal class Resources
     {
         private static System.Resources.ResourceManager resourceMan;
