@@ -125,9 +125,8 @@ namespace Dbi.WinControl.ExplorerBar
         Point pressedAt;
 
         // Where the last layout put each list's title bar and each of its items.
-        readonly List<Rectangle> headers = new List<Rectangle>();
-        readonly List<Rectangle> bodies = new List<Rectangle>();
-        readonly List<List<Rectangle>> itemRects = new List<List<Rectangle>>();
+        List<Rectangle> headers = new List<Rectangle>(), bodies = new List<Rectangle>();
+        List<List<Rectangle>> itemRects = new List<List<Rectangle>>();
 
         public dbiExplorerBar()
         {
@@ -230,9 +229,10 @@ namespace Dbi.WinControl.ExplorerBar
         /// <summary>Works out where each title bar and item goes, and shows or hides the panel lists.</summary>
         void Arrange()
         {
-            headers.Clear(); bodies.Clear(); itemRects.Clear();
+            var headers = new List<Rectangle>();
+            var bodies = new List<Rectangle>();
+            var itemRects = new List<List<Rectangle>>();
             int n = Lists.Count;
-            if (n == 0) return;
             Size img = ImageSize(itemImages);
             int textHeight = (ItemFont ?? Font).Height;
             bool icons = controlType == enumControlType.IconMulti;
@@ -277,7 +277,7 @@ namespace Dbi.WinControl.ExplorerBar
                 var list = Lists[i];
                 var body = bodies[i];
                 var rects = new List<Rectangle>();
-                if (!list.Panel && !body.IsEmpty)
+                if (!list.Panel && body.Height > 0)
                 {
                     int perRow = icons ? Math.Max(1, body.Width / cell.Width) : 1;
                     for (int k = 0; k < list.Items.Count; k++)
@@ -286,9 +286,14 @@ namespace Dbi.WinControl.ExplorerBar
                             : new Rectangle(body.X, body.Y + 2 + k * rowHeight, body.Width, rowHeight));
                 }
                 itemRects.Add(rects);
-                bool show = list.Panel && body.Height > 0;
-                if (show) list.Bounds = body;
-                list.Visible = show;
+            }
+            (this.headers, this.bodies, this.itemRects) = (headers, bodies, itemRects);
+            // Moving and showing the panels can paint the bar at once, so that comes last.
+            for (int i = 0; i < n; i++)
+            {
+                bool show = Lists[i].Panel && bodies[i].Height > 0;
+                if (show) Lists[i].Bounds = bodies[i];
+                Lists[i].Visible = show;
             }
         }
 
@@ -315,6 +320,7 @@ namespace Dbi.WinControl.ExplorerBar
                 Arrange();
             }
             var g = e.Graphics;
+            var (headers, bodies, itemRects) = (this.headers, this.bodies, this.itemRects);
             if (BackgroundImage != null) g.DrawImage(BackgroundImage, ClientRectangle);
             using (var pen = new Pen(BorderColor)) g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
             using (var mask = new ImageAttributes())
@@ -322,8 +328,8 @@ namespace Dbi.WinControl.ExplorerBar
                 if (!MaskColor.IsEmpty) mask.SetColorKey(MaskColor, MaskColor);
                 for (int i = 0; i < headers.Count; i++)
                 {
-                    PaintHeader(g, mask, i);
-                    for (int k = 0; k < itemRects[i].Count; k++) PaintItem(g, mask, i, k);
+                    PaintHeader(g, mask, i, headers[i]);
+                    for (int k = 0; k < itemRects[i].Count; k++) PaintItem(g, mask, i, k, itemRects[i][k]);
                     if (ListFooterImage != null && !SingleList && bodies[i].Height > 0)
                         DrawMasked(g, mask, ListFooterImage, new Rectangle(bodies[i].X, bodies[i].Bottom - ListFooterImage.Height, bodies[i].Width, ListFooterImage.Height));
                 }
@@ -336,15 +342,17 @@ namespace Dbi.WinControl.ExplorerBar
 
         static Color Pick(params Color[] colors) => Array.Find(colors, c => !c.IsEmpty);
 
-        void PaintHeader(Graphics g, ImageAttributes mask, int i)
+        void PaintHeader(Graphics g, ImageAttributes mask, int i, Rectangle r)
         {
             var list = Lists[i];
-            var r = headers[i];
             bool hot = over.bar == i, selected = SingleList && i == listIndex;
             Color[] style = { Color.LightSteelBlue, Color.DarkKhaki, SystemColors.Control, Color.LightSkyBlue, Color.Lavender };
-            Color back = selected ? Pick(ListBackColorSelect, list.BackColor, ListBackColor, style[(int)controlStyle])
-                : hot ? Pick(ListBackColorOver, list.BackColor, ListBackColor, style[(int)controlStyle])
-                : Pick(list.BackColor, ListBackColor, style[(int)controlStyle]);
+            // A list's own colours count only where they were set on it, not taken from the bar.
+            Color listBack = list.BackColor == BackColor ? Color.Empty : list.BackColor;
+            Color listFore = list.ForeColor == ForeColor ? Color.Empty : list.ForeColor;
+            Color back = selected ? Pick(ListBackColorSelect, ControlPaint.Dark(Pick(listBack, ListBackColor, style[(int)controlStyle]), 0.05f))
+                : hot ? Pick(ListBackColorOver, listBack, ListBackColor, style[(int)controlStyle])
+                : Pick(listBack, ListBackColor, style[(int)controlStyle]);
             using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
             if (ListHeaderImage != null) DrawMasked(g, mask, ListHeaderImage, r);
             using (var pen = new Pen(Pick(ListBorderColor, BorderColor))) g.DrawRectangle(pen, r);
@@ -357,7 +365,7 @@ namespace Dbi.WinControl.ExplorerBar
             }
             x = Math.Max(x, r.X + ListTextIndent);
             Font font = hot ? ListFontOver ?? ListFont : ListFont;
-            Color fore = hot ? Pick(list.ForeColorOver, ListForeColorOver, list.ForeColor, ListForeColor) : Pick(list.ForeColor, ListForeColor, ForeColor);
+            Color fore = hot ? Pick(list.ForeColorOver, ListForeColorOver, listFore, ListForeColor) : Pick(listFore, ListForeColor, ForeColor);
             TextRenderer.DrawText(g, list.Title, font ?? Font, new Rectangle(x, r.Y, r.Right - x - 16, r.Height), fore,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             if (SingleList) return;
@@ -370,10 +378,9 @@ namespace Dbi.WinControl.ExplorerBar
                         : new[] { new Point(ax, ay - 2), new Point(ax + 8, ay - 2), new Point(ax + 4, ay + 3) });
         }
 
-        void PaintItem(Graphics g, ImageAttributes mask, int i, int k)
+        void PaintItem(Graphics g, ImageAttributes mask, int i, int k, Rectangle r)
         {
             var item = Lists[i].Items[k];
-            var r = itemRects[i][k];
             bool hot = over.list == i && over.item == k;
             Color back = hot ? Pick(item.BackColor, ItemBackColorOver, ItemBackColor) : Pick(item.BackColor, ItemBackColor);
             if (!back.IsEmpty) using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
