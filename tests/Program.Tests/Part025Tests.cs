@@ -187,5 +187,16 @@ namespace Program.Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void FeaturesAndLogoOpenTheirPages()
+        {
+            using (var f = Open())
+            {
+                Assert.Contains("dbicTabs.aspx", Ui.WebLink(() => Ui.Find<Button>(f, "Button2").PerformClick()));
+                Assert.Contains("https://", Ui.WebLink(() => Ui.Raise(Ui.Find<PictureBox>(f, "PictureBox1"), "OnClick", System.EventArgs.Empty)));
+                f.Close();
+            }
+        }
     }
 }

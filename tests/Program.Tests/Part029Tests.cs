@@ -81,5 +81,11 @@ namespace Program.Tests
             Named<Button>("ButtonClose").PerformClick();
             Assert.True(form.IsDisposed || !form.Visible);
         }
+
+        [Fact]
+        public void LogoOpensTheProductPage()
+        {
+            Assert.Contains("https://", Ui.WebLink(() => Ui.Raise(Named<PictureBox>("PictureBox1"), "OnClick", EventArgs.Empty)));
+        }
     }
 }

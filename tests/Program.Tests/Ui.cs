@@ -50,14 +50,18 @@ namespace Program.Tests
             try { open(); } finally { timer.Dispose(); }
         }
 
-        // Runs `click` with a `cmd` on PATH that records its arguments; returns what it was given.
+        // Runs `click` with a `cmd` and an `xdg-open` on PATH that record their arguments (a web link or
+        // a shell-executed file reaches one of them); returns what they were given.
         public static string WebLink(Action click)
         {
             string dir = Path.Combine(Path.GetTempPath(), "cmd-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string log = Path.Combine(dir, "args");
-            File.WriteAllText(Path.Combine(dir, "cmd"), "#!/bin/sh\necho \"$@\" >> '" + log + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(dir, "cmd")).WaitForExit();
+            foreach (string name in new[] { "cmd", "xdg-open" })
+            {
+                File.WriteAllText(Path.Combine(dir, name), "#!/bin/sh\necho \"$@\" >> '" + log + "'\n");
+                Process.Start("chmod", "+x " + Path.Combine(dir, name)).WaitForExit();
+            }
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
