@@ -469,6 +469,9 @@ namespace obveRex
         /// </summary>
         public void SetNumericUpDown(string orientation)
         {
+            // No slider is named while the bounds and value are copied, so the ValueChanged they
+            // raise reaches neither slider.
+            NumericUpDownSliderValue.Tag = "";
             switch (orientation)
             {
                 case "Horizontal":
@@ -489,9 +492,7 @@ namespace obveRex
                     break;
             }
 
-            // The Tag is updated only after Minimum, Maximum and Value are set. While those
-            // assignments raise ValueChanged, NumericUpDownSliderValue_ValueChanged still routes
-            // the number to the slider named by the previous Tag.
+            // The Tag is set only after Minimum, Maximum and Value are copied.
             NumericUpDownSliderValue.Tag = orientation;
         }
 

@@ -131,7 +131,7 @@ namespace Dbi.WinControl.Calc
         private Rectangle DisplayRect => new Rectangle(6, 6, Math.Max(0, Width - 12), DisplayFont.Height + 12);
 
         // Every shown button with its place: Back, Clear and the function keys share the top row.
-        private List<KeyValuePair<enumCalcButton, Rectangle>> Layout()
+        private List<KeyValuePair<enumCalcButton, Rectangle>> Buttons()
         {
             var list = new List<KeyValuePair<enumCalcButton, Rectangle>>();
             var top = new List<enumCalcButton> { enumCalcButton.btnBackSpace, enumCalcButton.btnClear };
@@ -150,7 +150,7 @@ namespace Dbi.WinControl.Calc
 
         private enumCalcButton? ButtonAt(Point p)
         {
-            foreach (var b in Layout()) if (b.Value.Contains(p)) return b.Key;
+            foreach (var b in Buttons()) if (b.Value.Contains(p)) return b.Key;
             return null;
         }
 
@@ -209,7 +209,7 @@ namespace Dbi.WinControl.Calc
             }
         }
 
-        private bool Shown(enumCalcButton b) => Layout().Exists(x => x.Key == b);
+        private bool Shown(enumCalcButton b) => Buttons().Exists(x => x.Key == b);
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -268,7 +268,7 @@ namespace Dbi.WinControl.Calc
                 TextRenderer.DrawText(g, de.Text, DisplayFont, Rectangle.Inflate(de.Rect, -4, 0), displayForeColor,
                     TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
             }
-            foreach (var item in Layout())
+            foreach (var item in Buttons())
             {
                 var be = new UserDrawnButtonEventArgs(g, item.Value, item.Key);
                 UserDrawnButton?.Invoke(this, be);
