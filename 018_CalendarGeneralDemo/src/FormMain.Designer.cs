@@ -391,6 +391,7 @@ namespace CalendarGeneralDemo
             GroupBoxSelectMode.TabIndex = 94;
             GroupBoxSelectMode.TabStop = false;
             GroupBoxSelectMode.Text = "dbicCalendar Select Mode";
+            GroupBoxSelectMode.MouseEnter += GroupBoxSelectMode_MouseEnter;
             // 
             // LabelMaxSelected
             // 
@@ -448,6 +449,7 @@ namespace CalendarGeneralDemo
             GroupBoxPresentation.TabIndex = 93;
             GroupBoxPresentation.TabStop = false;
             GroupBoxPresentation.Text = "dbicCalendar Presentation";
+            GroupBoxPresentation.MouseEnter += GroupBoxPresentation_MouseEnter;
             // 
             // Label11
             // 

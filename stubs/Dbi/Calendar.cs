@@ -414,6 +414,7 @@ namespace Dbi.WinControl.Calendar
         // The index in Appointments of the bar at the point, or -1.
         public int AppointmentAt(int x, int y) { var h = HitAt(x, y); return h != null && h.Kind == KBar ? h.Index : -1; }
 
+        // Clicks act after the base MouseDown (011 notes the button there).
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);

@@ -26,6 +26,9 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+
+        [Fact]
         public void FirstDrawRunsToTheEndWithTheMonthAndSampleData()
         {
             var first = DateTime.Today.AddDays(1 - DateTime.Today.Day);
@@ -149,6 +152,8 @@ namespace Program.Tests
             CalendarUi.Click(Calendar, CalendarUi.Spot(Calendar, CalendarUi.Bar, Calendar.DateStart.AddDays(9)));
             var tip = (ToolTip)Ui.Field(form, "ToolTipAppointmentInfo");
             Assert.Equal("Year End Forecast", tip.ToolTipTitle);
+            Ui.Raise(Named<GroupBox>("GroupBoxSelectMode"), "OnMouseEnter", EventArgs.Empty);
+            Assert.Equal("", tip.GetToolTip(Calendar));
         }
     }
 }

@@ -18,6 +18,9 @@ namespace Program.Tests
         public void Dispose() => form.Dispose();
 
         [Fact]
+        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+
+        [Fact]
         public void FirstDrawCopiesTheShownRangeIntoThePrintRange()
         {
             var first = DateTime.Today.AddDays(1 - DateTime.Today.Day);

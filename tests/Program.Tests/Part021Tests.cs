@@ -20,6 +20,9 @@ namespace Program.Tests
         private void Add() => Named<Button>("ButtonAddToDayFormats").PerformClick();
 
         [Fact]
+        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+
+        [Fact]
         public void FirstDrawAddsThreeNamedSampleFormatsWithImageSeven()
         {
             var start = DateTime.Today.AddDays(1 - DateTime.Today.Day);
