@@ -108,6 +108,21 @@ namespace Program.Tests
             Assert.Equal(height + 2, bar.ListHeight);
         }
 
+        [Fact]
+        public void EditingTheStylesBarInThePropertyGridChangesIt()
+        {
+            var bar = OnTab("TabPage2", "dbicExplorerBarStyles");
+            var grid = Ui.Find<PropertyGrid>(form, "PropertyGridExplorerBar");
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+            var root = (GridItem)typeof(PropertyGrid).GetProperty("RootGridItem", flags).GetValue(grid);
+            Func<GridItem, GridItem> find = null;
+            find = g => g.Label == "ListHeight" ? g : g.GridItems.Cast<GridItem>().Select(find).FirstOrDefault(f => f != null);
+            var item = find(root);
+            var args = new object[] { "40", null };
+            Assert.True((bool)item.GetType().GetMethod("SetValue", flags).Invoke(item, args), (string)args[1]);
+            Assert.Equal(40, bar.ListHeight);
+        }
+
         // The first item of "Flowchart Shapes" sits at the top left of the list's body.
         private static (int x, int y) FirstItem(dbiExplorerBar bar) => (bar.ListMargin + 20, bar.ListMargin + bar.ListHeight + 10);
 
