@@ -182,8 +182,9 @@ namespace Dbi.WinControl.Month
             && !(DisableWeekends && (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday))
             && !DayFormats.Any(f => !f.Enabled && f.Contains(d));
 
+        // An item ending at midnight doesn't reach into that day; one ending before it starts is taken the other way round.
         private IEnumerable<dbiAppointmentItem> AppointmentsOn(DateTime d) => Appointments
-            .Where(a => (a.Start < a.End ? a.Start : a.End).Date <= d && (a.Start < a.End ? a.End : a.Start).Date >= d)
+            .Where(a => (a.Start < a.End ? a.Start : a.End).Date <= d && (a.Start < a.End ? a.End.AddTicks(-1) : a.Start).Date >= d)
             .OrderBy(a => a.Start);
 
         /// <summary>Rebuilds the hit regions: appointment bars, overflow arrows and week summaries.</summary>
