@@ -70,5 +70,12 @@ namespace Program.Tests
             Ui.Raise(Ui.Find<Button>(form, "ButtonExit"), "OnMouseLeave", EventArgs.Empty);
             Assert.Null(WaitForTip(f => true));
         }
+
+        [Fact]
+        public void FeaturesAndLogoOpenTheirPages()
+        {
+            Assert.Contains("/SCNET/dbicTips.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "Button2").PerformClick()));
+            Assert.Contains("/DotNetCore/SCNET", Ui.WebLink(() => Ui.Raise(Ui.Find<PictureBox>(form, "PictureBox1"), "OnClick", EventArgs.Empty)));
+        }
     }
 }

@@ -94,5 +94,17 @@ namespace Program.Tests
             Assert.Equal(enumPrintReportType.Current, List.PrintReportType);
             Assert.False(List.PrintPageControl);
         }
+
+        [Fact]
+        public void ClickingACarsImageCellOpensItsPicture()
+        {
+            Assert.EndsWith("/Content/C2001.jpg", Ui.WebLink(() => ListUi.Click(List, ListUi.Cell(List, 1, 6))).Trim());
+        }
+
+        [Fact]
+        public void FeaturesOpensTheListPage()
+        {
+            Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
+        }
     }
 }

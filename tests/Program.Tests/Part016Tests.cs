@@ -70,6 +70,12 @@ namespace Program.Tests
             numbers = Column(1).Select(int.Parse).ToArray();
             Assert.Equal(numbers.OrderByDescending(n => n), numbers);
         }
+
+        [Fact]
+        public void FeaturesOpensTheListPage()
+        {
+            Assert.Contains("/SCNET/list.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
+        }
     }
 
     // Where the stand-in list draws a header or a cell (title, header, rows of even height from

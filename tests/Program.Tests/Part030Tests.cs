@@ -151,5 +151,11 @@ namespace Program.Tests
             File.Delete(path);
             Assert.Contains(saved.Tables["ContactDetail"].Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Shipping dates");
         }
+
+        [Fact]
+        public void FeaturesOpensTheListPage()
+        {
+            Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
+        }
     }
 }

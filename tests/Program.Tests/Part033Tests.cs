@@ -60,5 +60,11 @@ namespace Program.Tests
             Assert.False(Picker.Visible);
             Assert.Equal(before, List.Items[1].GetCellText(2));
         }
+
+        [Fact]
+        public void FeaturesOpensTheListPage()
+        {
+            Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
+        }
     }
 }

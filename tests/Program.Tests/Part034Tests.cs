@@ -56,5 +56,11 @@ namespace Program.Tests
             Assert.False(List.TextBox.Visible);
             Assert.Equal("Top", List.Items[0].GetCellText(0));
         }
+
+        [Fact]
+        public void FeaturesOpensTheListPage()
+        {
+            Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
+        }
     }
 }
