@@ -127,7 +127,6 @@ namespace Dbi.WinControl.DayView
 
         private static readonly Font hourFont = new Font(FontFamily.GenericSansSerif, 14f);
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        private readonly PrintDocument printDocument = new PrintDocument();
         private readonly TextBox editor = new TextBox { Multiline = true, Visible = false };
         private DateTime date = DateTime.Today;
         private int days = 1, increment = 30, topMinute, firstColumn, printPage;
@@ -160,8 +159,6 @@ namespace Dbi.WinControl.DayView
             };
             editor.Leave += (s, e) => CommitEdit();
             Controls.Add(editor);
-            printDocument.BeginPrint += (s, e) => printPage = 0;
-            printDocument.PrintPage += PrintPage;
         }
 
         public dbiDayViewCollection<dbiAppointmentItem> Appointments { get; } = new dbiDayViewCollection<dbiAppointmentItem>();
@@ -845,26 +842,51 @@ namespace Dbi.WinControl.DayView
 
         // ---- Printing and images ----
 
-        public void Print() { if (AskPrinter()) printDocument.Print(); }
-        public void Print(PrinterSettings settings) { printDocument.PrinterSettings = settings; printDocument.Print(); }
-        public void PrintPreview() { if (AskPrinter()) ShowPreview(); }
-        public void PrintPreview(PrinterSettings settings) { printDocument.PrinterSettings = settings; ShowPreview(); }
+        public void Print() => Print(null, true);
+        public void Print(PrinterSettings settings) => Print(settings, false);
 
-        private bool AskPrinter()
+        // Without printer settings the user picks the printer first.
+        private void Print(PrinterSettings settings, bool ask)
         {
-            using (var dialog = new PrintDialog { Document = printDocument }) return dialog.ShowDialog(FindForm()) == DialogResult.OK;
+            using (var document = new PrintDocument())
+            using (var dialog = new PrintDialog { Document = document })
+            {
+                if (settings != null) document.PrinterSettings = settings;
+                document.BeginPrint += (s, e) => printPage = 0;
+                document.PrintPage += (s, e) => e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
+                if (!ask || dialog.ShowDialog(FindForm()) == DialogResult.OK) document.Print();
+            }
         }
 
-        private void ShowPreview()
+        public void PrintPreview() => PrintPreview(null);
+
+        /// <summary>Shows the pages as letter-size images, so no printer is needed to look at them.</summary>
+        public void PrintPreview(PrinterSettings settings)
         {
-            using (var dialog = new PrintPreviewDialog { Document = printDocument }) dialog.ShowDialog(FindForm());
+            printPage = 0;
+            using (var form = new Form { Text = "Print Preview", Size = new Size(900, 700), AutoScroll = true, StartPosition = FormStartPosition.CenterParent })
+            {
+                for (bool more = true; more;)
+                {
+                    var page = new Bitmap(850, 1100);
+                    using (var g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        more = PrintPage(g, new Rectangle(50, 50, 750, 1000));
+                    }
+                    form.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10 + (printPage - 1) * 1110), BorderStyle = BorderStyle.FixedSingle });
+                }
+                form.ShowDialog(FindForm());
+                foreach (PictureBox p in form.Controls) p.Image.Dispose();
+            }
         }
 
-        /// <summary>Full: PrintDisplayColumns columns a page over PrintTimeStart..End; Visible: what the view shows, on one page.</summary>
-        private void PrintPage(object sender, PrintPageEventArgs e)
+        /// <summary>
+        /// Prints the next page into area and says whether more follow. Full: PrintDisplayColumns columns
+        /// a page over PrintTimeStart..End; Visible: what the view shows, on one page.
+        /// </summary>
+        private bool PrintPage(Graphics g, Rectangle area)
         {
-            var g = e.Graphics;
-            var area = e.MarginBounds;
             int y = area.Top;
             using (var title = new SolidBrush(TitleForeColor))
             {
@@ -887,7 +909,7 @@ namespace Dbi.WinControl.DayView
             int rowHeight = Math.Max(1, (bounds.Height - HeaderHeight - AllDayHeight) / rows);
             Render(g, MakeView(bounds, first, count, start, end, rowHeight));
             printPage++;
-            e.HasMorePages = PrintReportType == enumPrintReportType.Full && first + count < all;
+            return PrintReportType == enumPrintReportType.Full && first + count < all;
         }
 
         /// <summary>Writes the view as an ImageType file: (0, 0) the control's size, (-1, -1) every column and row, else width x height.</summary>

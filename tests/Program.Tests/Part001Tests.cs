@@ -35,7 +35,7 @@ namespace Program.Tests
         public static Point PointOf(dbiDayView view, DateTime slot)
             => Find(view, p => view.DateTimeAt(p) == slot && view.AppointmentObjectAt(p) == null, 2);
 
-        private static Point Find(dbiDayView view, Func<Point, bool> hit, int inset)
+        public static Point Find(dbiDayView view, Func<Point, bool> hit, int inset)
         {
             for (int y = 0; y < view.Height; y += 4)
                 for (int x = 0; x < view.Width; x += 4)
