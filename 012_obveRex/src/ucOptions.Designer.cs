@@ -103,6 +103,8 @@ namespace obveRex
             LabelToolTipPosition.Size = new Size(109, 18);
             LabelToolTipPosition.TabIndex = 51;
             LabelToolTipPosition.Text = "Tool Tip Position";
+            LabelToolTipPosition.MouseEnter += new EventHandler(LabelToolTipPosition_MouseEnter);
+            LabelToolTipPosition.MouseLeave += new EventHandler(LabelToolTipPosition_MouseLeave);
             // 
             // NumericUpDownSliderValue
             // 

@@ -140,6 +140,8 @@ namespace Program.Tests
             Assert.Contains("downwards", desc.Text);
             Ui.Raise(Named<RadioButton>("radBotThumb"), "OnMouseLeave", EventArgs.Empty);
             Assert.StartsWith("Place mouse over", desc.Text);
+            Ui.Raise(Named<Label>("LabelToolTipPosition"), "OnMouseEnter", EventArgs.Empty);
+            Assert.StartsWith("Tool Tip Position:", desc.Text);
         }
 
         [Fact]
