@@ -73,6 +73,7 @@ namespace Dbi.WinControl.DropDate
         private enumMonthFormat monthFormat;
         private bool includeDays, includeSeconds, includeAmPm, militaryTime, dropVisible = true, spinVisible = true, forwarding;
         private ToolStripDropDown dropDown;
+        private int caret;
 
         public dbiDropDate()
         {
@@ -86,6 +87,7 @@ namespace Dbi.WinControl.DropDate
                 OnGotFocus(e);
                 forwarding = false;
             };
+            box.LostFocus += (s, e) => caret = box.SelectionStart;
             box.Leave += (s, e) => Parse(box.Text);
             box.KeyDown += (s, e) =>
             {
@@ -147,7 +149,8 @@ namespace Dbi.WinControl.DropDate
         /// <summary>Steps the field under the caret (day, month, year, hour, minute, second or am/pm).</summary>
         private void Spin(int step)
         {
-            int caret = box.SelectionStart;
+            // A click on the spin button refocuses the box (selecting all): the caret from before counts then.
+            int caret = box.SelectionLength == 0 ? box.SelectionStart : this.caret;
             string[] tokens = Regex.Matches(Pattern, "[A-Za-z]+").Cast<Match>().Select(m => m.Value).ToArray();
             var fields = Regex.Matches(box.Text, "[A-Za-z0-9]+").Cast<Match>().ToList();
             int k = fields.FindIndex(m => caret <= m.Index + m.Length);

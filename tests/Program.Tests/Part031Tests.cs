@@ -85,6 +85,31 @@ namespace Program.Tests
             Assert.Equal(DateTime.MinValue, GetTime.Date);
         }
 
+        private void PressButton(string rect, int dy)
+        {
+            var r = (Rectangle)typeof(dbiDropDate).GetProperty(rect, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(GetDate);
+            Ui.Raise(GetDate, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2 + dy, 0));
+        }
+
+        [Fact]
+        public void SpinStepsTheFieldAtTheCaretAndTheDropCalendarPicksADate()
+        {
+            var box = GetDate.Controls.OfType<TextBox>().Single();
+            box.Select(box.Text.Length, 0);
+            PressButton("SpinRect", -4);
+            Assert.Equal(DateTime.Today.AddYears(1), GetDate.Date);
+
+            PressButton("DropRect", 0);
+            var cal = (Dbi.WinControl.Date.dbiDate)((ToolStripControlHost)((ToolStripDropDown)Ui.Field(GetDate, "dropDown")).Items[0]).Control;
+            DateTime first = new DateTime(cal.ShowDate.Year, cal.ShowDate.Month, 1);
+            var day = (Rectangle)typeof(Dbi.WinControl.Date.dbiDate).GetMethod("DayRect", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(cal, new object[] { 0, (int)first.DayOfWeek + 9 });
+            var e = new MouseEventArgs(MouseButtons.Left, 1, day.X + day.Width / 2, day.Y + day.Height / 2, 0);
+            Ui.Raise(cal, "OnMouseDown", e);
+            Ui.Raise(cal, "OnMouseUp", e);
+            Assert.Equal(first.AddDays(9), GetDate.Date);
+        }
+
         [Fact]
         public void DropAndSpinBoxesShowOrHideTheButtons()
         {
