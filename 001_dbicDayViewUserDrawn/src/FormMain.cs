@@ -1094,7 +1094,7 @@ namespace dbicDayViewUserDrawn
 
 					//calculated percentage denominated in 360 degree arc
 					if (TotalApps > 0)
-						iSweep = (360 / TotalApps);
+						iSweep = (360.0 / TotalApps);
 
 					//there are some apps on this date
 					if (appGroups.Count() > 0)

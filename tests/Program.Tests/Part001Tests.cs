@@ -103,14 +103,18 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ReadOnlyNotesIgnoreTheLeftButtonButTheRightOneSelectsThem()
+        public void ReadOnlyNotesCantBeMovedOrSelectedByTheLeftButtonButTheRightOneSelectsThem()
         {
             Ui.Find<CheckBox>(form, "CheckBoxAppReadOnly").Checked = true;
             Assert.All(View.Appointments, a => Assert.True(a.ReadOnly));
 
             var green = Note("StickyNote Note style Green");
             Point p = DayViewUi.PointOf(View, green);
-            DayViewUi.Click(View, p);
+            DateTime start = green.Start;
+            DayViewUi.Mouse(View, "OnMouseDown", p);
+            DayViewUi.Mouse(View, "OnMouseMove", new Point(p.X, p.Y + 60));
+            DayViewUi.Mouse(View, "OnMouseUp", new Point(p.X, p.Y + 60));
+            Assert.Equal(start, green.Start);
             Assert.Equal(-1, View.SelectedAppointment);
             DayViewUi.Click(View, p, MouseButtons.Right);
             Assert.Equal(View.Appointments.IndexOf(green), View.SelectedAppointment);
