@@ -138,5 +138,8 @@ namespace Program.Tests
             Assert.Empty(Cal.SelectedDates);
             Assert.False(Named<NumericUpDown>("NumericUpDownMaxSelected").Enabled);
         }
+
+        [Fact]
+        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Cal);
     }
 }

@@ -97,5 +97,8 @@ namespace Program.Tests
             Named<ComboBox>("ComboBoxWeekNumbers").SelectedItem = enumWeekNumbersPosition.None;
             Assert.False(Named<CheckBox>("CheckBoxWeekLine").Enabled);
         }
+
+        [Fact]
+        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Cal);
     }
 }

@@ -165,5 +165,8 @@ namespace Program.Tests
             Assert.Equal(enumWeekNumberAlignment.None, Month.WeekNumbersAlign);
             Assert.False(Named<CheckBox>("CheckBoxSelectWeek").Enabled);
         }
+
+        [Fact]
+        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Month);
     }
 }

@@ -87,5 +87,12 @@ namespace Program.Tests
             }
             Assert.Equal(shown.AddMonths(1), Cal.ShowDate);
         }
+
+        [Fact]
+        public void ExitCloses()
+        {
+            Named<Button>("button1").PerformClick();
+            Assert.True(form.IsDisposed || !form.Visible);
+        }
     }
 }

@@ -127,5 +127,8 @@ namespace Program.Tests
             Application.DoEvents();
             Assert.Same(GetTime, Named<PropertyGrid>("PropertyGrid1").SelectedObject);
         }
+
+        [Fact]
+        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, GetDate);
     }
 }
