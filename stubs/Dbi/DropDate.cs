@@ -211,7 +211,7 @@ namespace Dbi.WinControl.DropDate
                 ButtonArrowColor = Calendar.Button.ForeColor, Font = Font, ExtendedView = true,
             };
             cal.SelectedDates.Add(shown);
-            dropDown?.Dispose();
+            DisposeDropDown();
             dropDown = new ToolStripDropDown { Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(cal) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = cal.Size });
             cal.DateClick += (s, e) =>
@@ -220,6 +220,21 @@ namespace Dbi.WinControl.DropDate
                 dropDown.Close();
             };
             dropDown.Show(this, new Point(0, Height));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The drop-down, its host and its calendar go with the control, not with the finalizer.
+            if (disposing) DisposeDropDown();
+            base.Dispose(disposing);
+        }
+
+        private void DisposeDropDown()
+        {
+            if (dropDown == null) return;
+            foreach (ToolStripItem item in dropDown.Items.Cast<ToolStripItem>().ToList()) item.Dispose();
+            dropDown.Dispose();
+            dropDown = null;
         }
 
         protected override void OnPaint(PaintEventArgs e)
