@@ -74,8 +74,8 @@ pages = dialog.Controls.OfType<PictureBox>().Count());
             Assert.Equal(1, Named<GroupBox>("GroupBoxImageSize").Tag);
         }
 
-        // Mono can't shell-open a written file (Win32Exception "Access denied" after the file is written).
-        private void CreateImage() => Record.Exception(() => Named<Button>("ButtonCreateImage").PerformClick());
+        // Clicks Create Image and returns what the written file was handed to for opening.
+        private string CreateImage() => Ui.WebLink(() => Named<Button>("ButtonCreateImage").PerformClick());
 
         [Fact]
         public void CreateImageWritesTheFileInTheChosenTypeAndSize()
@@ -90,7 +90,7 @@ pages = dialog.Controls.OfType<PictureBox>().Count());
                 Named<RadioButton>("RadioButtonFixedSizeImage").Checked = true;
                 Named<NumericUpDown>("NumericUpDownImageWidth").Value = 300;
                 Named<NumericUpDown>("NumericUpDownImageHeight").Value = 200;
-                CreateImage();
+                Assert.Contains("dbicCalendarImage.Jpg", CreateImage());
                 using (var img = Image.FromFile(Path.Combine(dir, "dbicCalendarImage.Jpg")))
                 {
                     Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, img.RawFormat);
