@@ -74,6 +74,8 @@ namespace Dbi.WinControl.DropDate
         private bool includeDays, includeSeconds, includeAmPm, militaryTime, dropVisible = true, spinVisible = true, forwarding;
         private ToolStripDropDown dropDown;
         private int caret;
+        private Color borderColor = Color.Gray;
+        private enumBorderType borderType = enumBorderType.Single;
 
         public dbiDropDate()
         {
@@ -100,8 +102,8 @@ namespace Dbi.WinControl.DropDate
         public event EventHandler ClickDrop;
 
         public bool AutoDrop { get; set; } = true;
-        public Color BorderColor { get; set; } = Color.Gray;
-        public enumBorderType BorderType { get; set; } = enumBorderType.Single;
+        public Color BorderColor { get => borderColor; set { borderColor = value; Invalidate(); } }
+        public enumBorderType BorderType { get => borderType; set { borderType = value; Invalidate(); } }
         public bool SelectOnFocus { get; set; }
         public dbiDropCalendar Calendar { get; } = new dbiDropCalendar();
         public dbiDropDateButton DropButton { get; } = new dbiDropDateButton();
