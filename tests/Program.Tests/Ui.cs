@@ -11,6 +11,13 @@ namespace Program.Tests
     // input events, answer a modal dialog, and catch what a web link hands to `cmd`.
     internal static class Ui
     {
+        // Forms the tests leave to the collector are finalized while the X display is still up;
+        // finalized at app-domain unload instead, Mono can hang there and cut the run's summary.
+        static Ui()
+        {
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { GC.Collect(); GC.WaitForPendingFinalizers(); };
+        }
+
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
