@@ -538,7 +538,7 @@ namespace Dbi.WinControl.DayView
             if (e.PaintText)
                 using (var b = new SolidBrush(HeaderForeColor))
                 using (var f = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                    g.DrawString(c.Item == null ? FormatDate(c.Date) : ItemName(c.Item) + "\n" + FormatDate(c.Date), HeaderFont, b, r, f);
+                    g.DrawString(c.Item == null ? FormatDate(c.Date) : ItemName(c.Item) + " " + FormatDate(c.Date), HeaderFont, b, r, f);
         }
 
         private void DrawAppointment(Graphics g, dbiAppointmentItem a, Rectangle r)

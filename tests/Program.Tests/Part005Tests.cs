@@ -89,6 +89,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RightClickOnAnEmptySlotSelectsItForNew()
+        {
+            DateTime thursday = View.Date.AddDays(3);
+            DayViewUi.Mouse(View, "OnMouseDown", DayViewUi.PointOf(View, thursday.AddHours(15)), MouseButtons.Right);
+            Assert.Equal(15 * 60, FormMain.selectedTimeStart);
+            Assert.Equal(4, FormMain.selectedTimeColumn);
+            Assert.True(Menu("NewToolStripMenuItem").Available);
+            Assert.False(Menu("EditToolStripMenuItem").Available);
+        }
+
+        [Fact]
         public void TypingIntoASelectedTimeAddsARowAndEditingTheTextWritesIt()
         {
             DateTime wednesday = View.Date.AddDays(2);
