@@ -531,7 +531,7 @@ namespace Dbi.WinControl.DayView
             UserDrawnHeader?.Invoke(this, e);
             if (e.PaintBackground)
             {
-                bool today = c.Date == DateTime.Today;
+                bool today = DisplayCurrentDate && c.Date == DateTime.Today;
                 Fill(g, r, today ? TodayBackColor : HeaderBackColor, today ? TodayBackColorTo : HeaderBackColorTo, today ? TodayFillType : HeaderFillType);
                 using (var pen = new Pen(HeaderBorderColor)) g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
             }
