@@ -72,6 +72,13 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CloseButtonClosesTheWindow()
+        {
+            Ui.Find<Button>(form, "ButtonExit").PerformClick();
+            Assert.False(form.Visible);
+        }
+
+        [Fact]
         public void FeaturesAndLogoOpenTheirPages()
         {
             Assert.Contains("/SCNET/dbicTips.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "Button2").PerformClick()));

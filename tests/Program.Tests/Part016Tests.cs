@@ -72,6 +72,13 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CloseButtonClosesTheWindow()
+        {
+            Ui.Find<Button>(form, "ButtonExit").PerformClick();
+            Assert.False(form.Visible);
+        }
+
+        [Fact]
         public void FeaturesOpensTheListPage()
         {
             Assert.Contains("/SCNET/list.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));

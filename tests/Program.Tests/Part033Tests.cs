@@ -62,6 +62,13 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CloseButtonClosesTheWindow()
+        {
+            Ui.Find<Button>(form, "button1").PerformClick();
+            Assert.False(form.Visible);
+        }
+
+        [Fact]
         public void FeaturesOpensTheListPage()
         {
             Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
