@@ -414,10 +414,11 @@ namespace Dbi.WinControl.Calendar
         // The index in Appointments of the bar at the point, or -1.
         public int AppointmentAt(int x, int y) { var h = HitAt(x, y); return h != null && h.Kind == KBar ? h.Index : -1; }
 
-        // Clicks act after the base MouseDown (011 notes the button there).
+        // Clicks act after the base MouseDown (011 notes the button there); focus brings the wheel here.
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            Focus();
             var h = HitAt(e.X, e.Y);
             if (h == null) return;
             bool left = e.Button == MouseButtons.Left;
