@@ -110,6 +110,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DialogChoicesGoIntoTheNextFormat()
+        {
+            var colour = (ColorDialog)Ui.Field(form, "ColorDialog1");
+            var font = (FontDialog)Ui.Field(form, "FontDialog1");
+            Ui.AnswerModal(() => Named<Button>("ButtonBackColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Red);
+            Ui.AnswerModal(() => Named<Button>("ButtonForeColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Blue);
+            Ui.AnswerModal(() => Named<Button>("ButtonDayFormatFont").PerformClick(), DialogResult.OK, d => font.Font = new Font(FontFamily.GenericSerif, 14f));
+            Named<Button>("ButtonAddToDayFormats").PerformClick();
+            var added = Month.DayFormats[3];
+            Assert.Equal(new[] { Color.Red.ToArgb(), Color.Blue.ToArgb() }, new[] { added.BackColor.ToArgb(), added.ForeColor.ToArgb() });
+            Assert.Equal(14f, added.Font.Size);
+        }
+
+        [Fact]
         public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Month);
     }
 

@@ -140,6 +140,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DialogChoicesGoIntoTheNextFormat()
+        {
+            var colour = (ColorDialog)Ui.Field(form, "ColorDialog1");
+            Drag(Day(3), Day(3));
+            Ui.AnswerModal(() => Named<Button>("ButtonBackColorToSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Red);
+            Ui.AnswerModal(() => Named<Button>("ButtonForeColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Blue);
+            Named<Button>("ButtonAddToDayFormats").PerformClick();
+            var added = Cal.DayFormats[3];
+            Assert.Equal(new[] { Color.Red.ToArgb(), Color.Blue.ToArgb() }, new[] { added.BackColorTo.ToArgb(), added.ForeColor.ToArgb() });
+        }
+
+        [Fact]
         public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Cal);
     }
 }

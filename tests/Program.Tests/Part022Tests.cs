@@ -99,6 +99,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ColourAndFontDialogsRestyleTheControl()
+        {
+            var colour = (ColorDialog)Ui.Field(form, "ColorDialog1");
+            var font = (FontDialog)Ui.Field(form, "FontDialog1");
+            Ui.AnswerModal(() => Named<Button>("ButtonBackColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Red);
+            Ui.AnswerModal(() => Named<Button>("ButtonBackColorToSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Green);
+            Ui.AnswerModal(() => Named<Button>("ButtonForeColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Blue);
+            Ui.AnswerModal(() => Named<Button>("ButtonFont").PerformClick(), DialogResult.OK, d => font.Font = new Font(FontFamily.GenericSerif, 14f));
+            Assert.Equal(new[] { Color.Red.ToArgb(), Color.Green.ToArgb(), Color.Blue.ToArgb() },
+                new[] { Cal.BackColor.ToArgb(), Cal.BackColorTo.ToArgb(), Cal.ForeColor.ToArgb() });
+            Assert.Equal(Cal.BackColor, Named<Panel>("PanelBackColor").BackColor);
+            Assert.Equal(14f, Cal.Font.Size);
+        }
+
+        [Fact]
         public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Cal);
     }
 }
