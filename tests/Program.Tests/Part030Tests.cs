@@ -138,6 +138,15 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void NoEditStartsWhileTheMenuIsOpen()
+        {
+            ListUi.Click(Details, ListUi.Cell(Details, 0, 0), MouseButtons.Right);
+            Assert.True(((ContextMenuStrip)Ui.Field(form, "ContextMenuContactDetails")).Items[1].Enabled);
+            Details.EditCell(Details.Items[0], 0);
+            Assert.Null(Details.EditNode);
+        }
+
+        [Fact]
         public void ClosingWritesTheDataBack()
         {
             string path = Path.Combine(Path.GetTempPath(), "quavaLio-" + Guid.NewGuid().ToString("N") + ".xml");
