@@ -817,6 +817,13 @@ namespace Dbi.WinControl
                 EditCell(node, column);
         }
 
+        // Focus going elsewhere on the form ends the edit, as a click elsewhere in the list does.
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            EndEdit(Keys.None);
+        }
+
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
