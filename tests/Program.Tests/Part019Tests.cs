@@ -116,5 +116,12 @@ pages = dialog.Controls.OfType<PictureBox>().Count());
             Ui.Raise(Named<GroupBox>("GroupBoxImageSize"), "OnMouseEnter", EventArgs.Empty);
             Assert.Equal("", ((ToolTip)Ui.Field(form, "ToolTipArrowClick")).GetToolTip(Calendar));
         }
+
+        [Fact]
+        public void PrintOnTheDefaultPrinterPrintsTheRange()
+        {
+            Named<CheckBox>("CheckBoxUseDefaultPrinter").Checked = true;
+            Assert.NotEmpty(Ui.Printed(() => Named<Button>("ButtonPrint").PerformClick()));
+        }
     }
 }

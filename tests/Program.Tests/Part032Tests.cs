@@ -104,5 +104,12 @@ namespace Program.Tests
             Assert.Equal(100, Named<NumericUpDown>("NumericUpDownImageWidth").Value);
             Assert.Equal(2000, Named<NumericUpDown>("NumericUpDownImageHeight").Value);
         }
+
+        [Fact]
+        public void PrintOnTheDefaultPrinterPrintsThePages()
+        {
+            Named<CheckBox>("CheckBoxUseDefaultPrinter").Checked = true;
+            Assert.NotEmpty(Ui.Printed(() => Named<Button>("ButtonPrint").PerformClick()));
+        }
     }
 }

@@ -79,5 +79,20 @@ namespace Program.Tests
             }
             finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
+
+        // Runs `print` against the PDF printer that stubs/printer sets up; returns the PDFs it wrote.
+        public static string[] Printed(Action print)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            var before = Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0];
+            print();
+            for (int i = 0; i < 300; i++)
+            {
+                var added = Directory.Exists(dir) ? Directory.GetFiles(dir).Except(before).ToArray() : new string[0];
+                if (added.Length > 0) return added;
+                System.Threading.Thread.Sleep(100);
+            }
+            return new string[0];
+        }
     }
 }
