@@ -96,6 +96,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PrintReportWithoutPreviewPrintsOnTheDefaultPrinter()
+        {
+            Ui.Find<Button>(form, "ButtonNotesOptions").PerformClick();
+            Ui.Find<CheckBox>(form, "CheckBoxPrintPreview").Checked = false;
+            Assert.NotEmpty(Ui.Printed(() => Ui.Find<Button>(form, "ButtonPrintReport").PerformClick()));
+        }
+
+        [Fact]
         public void ClickingACarsImageCellOpensItsPicture()
         {
             Assert.EndsWith("/Content/C2001.jpg", Ui.WebLink(() => ListUi.Click(List, ListUi.Cell(List, 1, 6))).Trim());
