@@ -253,10 +253,12 @@ namespace Dbi.WinControl.Calendar
             return s;
         }
 
+        // Laid-out text isn't clipped: libgdiplus clips it wrongly on a printer page (nothing prints);
+        // the layout itself trims the text to its rectangle.
         static StringFormat Format(ContentAlignment a)
         {
             int v = (int)a;
-            return new StringFormat(StringFormatFlags.NoWrap)
+            return new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip)
             {
                 Trimming = StringTrimming.EllipsisCharacter,
                 Alignment = (v & 0x444) != 0 ? StringAlignment.Far : (v & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near,

@@ -537,9 +537,13 @@ namespace Dbi.WinControl.DayView
             }
             if (e.PaintText)
                 using (var b = new SolidBrush(HeaderForeColor))
-                using (var f = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                using (var f = new StringFormat(NoClip) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
                     g.DrawString(c.Item == null ? FormatDate(c.Date) : ItemName(c.Item) + " " + FormatDate(c.Date), HeaderFont, b, r, f);
         }
+
+        // Laid-out text isn't clipped: libgdiplus clips it wrongly on a printer page (nothing
+        // prints); LineLimit keeps to the lines that fit.
+        private const StringFormatFlags NoClip = StringFormatFlags.NoClip | StringFormatFlags.LineLimit;
 
         private void DrawAppointment(Graphics g, dbiAppointmentItem a, Rectangle r)
         {
@@ -557,7 +561,8 @@ namespace Dbi.WinControl.DayView
             }
             if (e.PaintText && a != editing)
                 using (var b = new SolidBrush(AppointmentForeColor))
-                    g.DrawString(AppointmentText(a), a.Font ?? Font, b, new RectangleF(r.X + 6, r.Y + 2, r.Width - 8, r.Height - 4));
+                using (var f = new StringFormat(NoClip))
+                    g.DrawString(AppointmentText(a), a.Font ?? Font, b, new RectangleF(r.X + 6, r.Y + 2, r.Width - 8, r.Height - 4), f);
         }
 
         private void DrawTimeLine(Graphics g, View v, int bottom)
@@ -568,7 +573,7 @@ namespace Dbi.WinControl.DayView
             bool ampm = !MilitaryTime && AmPmPosition != enumAmPmPosition.Invisible && AmPmPosition != enumAmPmPosition.Hidden;
             using (var fore = new SolidBrush(TimeForeColor))
             using (var pen = new Pen(TimeForeColor) { DashStyle = TimeBorderStyle == enumTimeBorderStyle.Halftone ? DashStyle.Dot : DashStyle.Solid })
-            using (var right = new StringFormat { Alignment = StringAlignment.Far })
+            using (var right = new StringFormat(NoClip) { Alignment = StringAlignment.Far })
             {
                 for (int z = 0; z < zones; z++)
                 {

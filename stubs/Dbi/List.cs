@@ -967,7 +967,8 @@ namespace Dbi.WinControl
         private static void DrawText(Graphics g, string text, Font font, Color color, Rectangle r, StringAlignment align)
         {
             using (var brush = new SolidBrush(color.IsEmpty ? SystemColors.ControlText : color))
-            using (var format = new StringFormat(StringFormatFlags.NoWrap) { Alignment = align, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
+            // Not clipped: libgdiplus clips laid-out text wrongly on a printer page; the layout trims it.
+            using (var format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = align, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
                 g.DrawString(text ?? "", font, brush, r, format);
         }
 
