@@ -124,23 +124,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Month);
-    }
-
-    // The boilerplate every date-like part has: property inspector link, website link and Close.
-    internal static class DateUi
-    {
-        public static void LinksAndClose(Form form, Control control)
-        {
-            var grid = Ui.Find<PropertyGrid>(form, "PropertyGrid1");
-            bool shown = grid.Visible;
-            var link = Ui.Find<LinkLabel>(form, "LinkLabelShowPropertyInspector");
-            Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-            Assert.Equal((!shown, (object)control), (grid.Visible, grid.SelectedObject));
-            var web = Ui.Find<LinkLabel>(form, "LinkLabelCTNETWebsite");
-            Assert.Contains("/c start https://", Ui.WebLink(() => Ui.Raise(web, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(web.Links[0]))));
-            Ui.Find<Button>(form, "ButtonExit").PerformClick();
-            Assert.True(form.IsDisposed || !form.Visible);
-        }
+        public void PropertyInspectorWebLinkAndCloseWork() => Ui.LinksAndClose(form, Month);
     }
 }

@@ -18,7 +18,7 @@ namespace Program.Tests
         public void Dispose() => form.Dispose();
 
         [Fact]
-        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyGrid");
+        public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowPropertyGrid");
 
         [Fact]
         public void FirstDrawLoadsTheSampleDataAsOneIndividualCalendar()
@@ -125,20 +125,6 @@ namespace Program.Tests
             var bars = Spots(c).Where(s => s.kind == Bar && s.date == date.Date).OrderBy(s => s.r.X).ToList();
             var x = left ? bars.First().r.X : bars.Last().r.X;
             return c.Appointments[bars.Where(s => s.r.X == x).OrderBy(s => s.r.Y).First().index].Text;
-        }
-
-        // The property link toggles the grid that shows the calendar, the web link runs cmd, Close closes.
-        public static void LinksAndClose(Form form, dbiCalendar c, string propertyLink)
-        {
-            var grid = Ui.Find<PropertyGrid>(form, "PropertyGrid1");
-            bool shown = grid.Visible;
-            var link = Ui.Find<LinkLabel>(form, propertyLink);
-            Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-            Assert.Equal((!shown, (object)c), (grid.Visible, grid.SelectedObject));
-            var web = Ui.Find<LinkLabel>(form, "LinkLabelCTNETWebsite");
-            Assert.Contains("/c start https://", Ui.WebLink(() => Ui.Raise(web, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(web.Links[0]))));
-            Ui.Find<Button>(form, "ButtonExit").PerformClick();
-            Assert.True(form.IsDisposed || !form.Visible);
         }
 
         public static void Click(dbiCalendar c, Point p, MouseButtons button = MouseButtons.Left)

@@ -152,6 +152,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Cal);
+        public void PropertyInspectorWebLinkAndCloseWork() => Ui.LinksAndClose(form, Cal);
     }
 }

@@ -48,7 +48,7 @@ namespace Program.Tests
         });
 
         [Fact]
-        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowdbiControlProperties");
+        public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowdbiControlProperties");
 
         [Fact]
         public void FirstDrawLoadsTheMonthShiftedToToday()

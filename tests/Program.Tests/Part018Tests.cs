@@ -26,7 +26,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+        public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
 
         [Fact]
         public void FirstDrawRunsToTheEndWithTheMonthAndSampleData()

@@ -18,7 +18,7 @@ namespace Program.Tests
         public void Dispose() => form.Dispose();
 
         [Fact]
-        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+        public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
 
         [Fact]
         public void FirstDrawCopiesTheShownRangeIntoThePrintRange()

@@ -20,7 +20,7 @@ namespace Program.Tests
         private void Add() => Named<Button>("ButtonAddToDayFormats").PerformClick();
 
         [Fact]
-        public void LinksAndCloseWork() => CalendarUi.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
+        public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowPropertyInspector");
 
         [Fact]
         public void FirstDrawAddsThreeNamedSampleFormatsWithImageSeven()

@@ -167,6 +167,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, Month);
+        public void PropertyInspectorWebLinkAndCloseWork() => Ui.LinksAndClose(form, Month);
     }
 }

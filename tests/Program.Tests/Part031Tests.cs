@@ -129,6 +129,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PropertyInspectorWebLinkAndCloseWork() => DateUi.LinksAndClose(form, GetDate);
+        public void PropertyInspectorWebLinkAndCloseWork() => Ui.LinksAndClose(form, GetDate);
     }
 }

@@ -94,5 +94,19 @@ namespace Program.Tests
             }
             return new string[0];
         }
+
+        // The property link toggles the grid that shows the control, the web link runs cmd, Close closes.
+        public static void LinksAndClose(Form form, Control control, string propertyLink = "LinkLabelShowPropertyInspector")
+        {
+            var grid = Find<PropertyGrid>(form, "PropertyGrid1");
+            bool shown = grid.Visible;
+            var link = Find<LinkLabel>(form, propertyLink);
+            Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Xunit.Assert.Equal((!shown, (object)control), (grid.Visible, grid.SelectedObject));
+            var web = Find<LinkLabel>(form, "LinkLabelCTNETWebsite");
+            Xunit.Assert.Contains("/c start https://", WebLink(() => Raise(web, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(web.Links[0]))));
+            Find<Button>(form, "ButtonExit").PerformClick();
+            Xunit.Assert.True(form.IsDisposed || !form.Visible);
+        }
     }
 }
