@@ -89,27 +89,38 @@ namespace Dbi.WinControl.Label
                 format.Alignment = (StringAlignment)col;
                 format.LineAlignment = (StringAlignment)row;
                 format.HotkeyPrefix = UseMnemonic ? HotkeyPrefix.Show : HotkeyPrefix.None;
-                format.Trimming = AutoEllipsis ? StringTrimming.EllipsisCharacter : StringTrimming.None;
                 if (!wordWrap) format.FormatFlags |= StringFormatFlags.NoWrap;
                 GraphicsState state = g.Save();
                 g.TranslateTransform(rc.Width / 2f, rc.Height / 2f);
                 g.RotateTransform(-textAngle);
                 RectangleF box = new RectangleF(-rc.Width / 2f, -rc.Height / 2f, rc.Width, rc.Height);
+                string text = AutoEllipsis ? Shorten(g, Text, box.Size, format) : Text;
                 if (shadowText && shadowColor.A > 0)
                     using (Brush shadow = new SolidBrush(shadowColor))
-                        g.DrawString(Text, Font, shadow, new RectangleF(box.X + 3, box.Y + 3, box.Width, box.Height), format);
+                        g.DrawString(text, Font, shadow, new RectangleF(box.X + 3, box.Y + 3, box.Width, box.Height), format);
                 Color outline = !textBorderColor.IsEmpty && textBorderColor.A > 0 ? textBorderColor : outlineColor;
                 if (!outline.IsEmpty && outline.A > 0)
                     using (GraphicsPath path = new GraphicsPath())
                     using (Pen pen = new Pen(outline, Math.Max(1f, Math.Min(outlineSize, 4f))))
                     {
-                        path.AddString(Text, Font.FontFamily, (int)Font.Style, g.DpiY * Font.SizeInPoints / 72f, box, format);
+                        path.AddString(text, Font.FontFamily, (int)Font.Style, g.DpiY * Font.SizeInPoints / 72f, box, format);
                         g.DrawPath(pen, path);
                     }
                 using (Brush brush = TextBrush(box))
-                    g.DrawString(Text, Font, brush, box, format);
+                    g.DrawString(text, Font, brush, box, format);
                 g.Restore(state);
             }
+        }
+
+        // libgdiplus ignores StringFormat.Trimming, so a text that doesn't fit its box is cut here and
+        // ends in an ellipsis.
+        private string Shorten(Graphics g, string text, SizeF box, StringFormat format)
+        {
+            bool Fits(string s) { SizeF size = g.MeasureString(s, Font, wordWrap ? (int)box.Width : int.MaxValue, format); return size.Width <= box.Width && size.Height <= box.Height; }
+            if (Fits(text)) return text;
+            int n = text.Length;
+            while (n > 0 && !Fits(text.Substring(0, n) + "\u2026")) n--;
+            return text.Substring(0, n) + "\u2026";
         }
 
         private Brush TextBrush(RectangleF box)

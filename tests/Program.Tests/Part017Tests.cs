@@ -49,6 +49,29 @@ namespace Program.Tests
             Assert.Equal(enumBrushType.Normal, Label1.TextBrushType);
         }
 
+        // A row of M's too long for the box is cut at its right edge; with Auto-Ellipsis it ends in the
+        // dots of "…" there, a few pixels high.
+        [Fact]
+        public void AutoEllipsisEndsALongTextInDotsInsideTheLabel()
+        {
+            Named<TextBox>("textBox1").Text = new string('M', 40);
+            int RightEdgeInkHeight()
+            {
+                using (var bmp = new Bitmap(Label1.Width, Label1.Height))
+                {
+                    Label1.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                    int top = bmp.Height, bottom = -1;
+                    for (int y = 2; y < bmp.Height - 2; y++)
+                        for (int x = bmp.Width - 12; x < bmp.Width - 2; x++)
+                            if (bmp.GetPixel(x, y).GetBrightness() < 0.4f) { top = Math.Min(top, y); bottom = y; }
+                    return bottom - top + 1;
+                }
+            }
+            Assert.True(RightEdgeInkHeight() > 10);
+            Named<CheckBox>("checkEllipsis").Checked = true;
+            Assert.InRange(RightEdgeInkHeight(), 1, 6);
+        }
+
         [Fact]
         public void TypedTextAndTrackBarReachTheLabel()
         {
