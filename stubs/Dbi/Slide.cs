@@ -2,7 +2,8 @@
 // only the members the parts use. The thumb is dragged with the mouse along the track in whole
 // steps within Minimum..Maximum, raising ValueChanged; while dragging, a tip shows the value at
 // ToolTipPosition (with ToolTipAdvanced: BeforeAdvancedTip sets its size and colour, then
-// UserDrawnAdvancedTip may paint it). It paints plainly: border, groove (InnerColor, BarColor up to
+// UserDrawnAdvancedTip may paint it). It paints plainly: border, groove (InnerColor, or InnerColor→
+// InnerColorTo in the direction InnerFillType names; BarColor up to
 // the thumb) or the track images with MaskColor see-through, ruler numbers (0..ShowMax) or marks,
 // and the thumb as a shape or its image; the user-drawn thumb and track styles raise
 // UserDrawnThumb / UserDrawnTrack instead.
@@ -268,7 +269,7 @@ namespace Dbi.WinControl.Slide
                 Image img = Enabled ? trackImage : trackImageDisabled ?? trackImage;
                 int h = img != null ? Math.Min(img.Height, Vertical ? t.Width : t.Height) : 6;
                 var groove = Vertical ? new Rectangle(gv - h / 2, t.Y, h, t.Height) : new Rectangle(t.X, gv - h / 2, t.Width, h);
-                using (var b = new SolidBrush(innerColor)) g.FillRectangle(b, groove);
+                Dbi.WinControl.Date.DateFill.Fill(g, groove, innerColor, innerFillType == enumFillType.eSolid ? innerColor : innerColorTo, innerFillType);
                 if (img != null) DrawImage(g, img, groove);
                 else
                 {

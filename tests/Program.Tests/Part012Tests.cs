@@ -40,7 +40,9 @@ namespace Program.Tests
             if (release) Ui.Raise(slide, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
         }
 
-        private static int BluePixels(Control c)
+        private static int BluePixels(Control c) => Pixels(c, p => p.B > 200 && p.R < 60 && p.G < 60);
+
+        private static int Pixels(Control c, Func<Color, bool> match)
         {
             using (var bmp = new Bitmap(c.Width, c.Height))
             {
@@ -48,10 +50,7 @@ namespace Program.Tests
                 int n = 0;
                 for (int x = 0; x < bmp.Width; x++)
                     for (int y = 0; y < bmp.Height; y++)
-                    {
-                        var p = bmp.GetPixel(x, y);
-                        if (p.B > 200 && p.R < 60 && p.G < 60) n++;
-                    }
+                        if (match(bmp.GetPixel(x, y))) n++;
                 return n;
             }
         }
@@ -116,6 +115,12 @@ namespace Program.Tests
                 Assert.Equal(enumTipsPosition.Bottom, s.ToolTipPosition);
                 Assert.Equal(enumTrackType.Marks, s.TrackType);
             }
+            // The groove runs from the inner colour (white) to the To colour picked, once a fill is chosen.
+            var dialog = (ColorDialog)Ui.Field(Ui.Field(form, "ucPage0"), "ColorDialogSlide");
+            Ui.AnswerModal(() => Named<Button>("ButtonSlideInnerGradTo").PerformClick(), DialogResult.OK, d => dialog.Color = Color.Red);
+            Assert.NotEqual(0, Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
+            Named<ComboBox>("cboInnerFillType").SelectedIndex = 0;
+            Assert.Equal(0, Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
         }
 
         [Fact]
