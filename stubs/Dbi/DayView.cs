@@ -404,7 +404,9 @@ namespace Dbi.WinControl.DayView
                 {
                     if (a.AllDayEvent)
                     {
-                        v.Items.Add((a, new Rectangle(v.X(i) + 2, bounds.Y + HeaderHeight + 2 + allDay++ * 18, v.ColumnWidth - 4, 16), i));
+                        int h = (a.Font ?? Font).Height + 4;   // one line of its text, inset 2 above and below
+                        v.Items.Add((a, new Rectangle(v.X(i) + 2, bounds.Y + HeaderHeight + 2 + allDay, v.ColumnWidth - 4, h), i));
+                        allDay += h + 2;
                         continue;
                     }
                     int lane = lanes.FindIndex(e => e <= a.Start);
@@ -433,7 +435,7 @@ namespace Dbi.WinControl.DayView
                 using (var h = new HatchBrush((HatchStyle)((int)fill % 53), to, Color.Transparent)) g.FillRectangle(h, r);
         }
 
-        private static string ItemName(object item) => item is dbiContactItem c ? c.Title ?? (c.FirstName + " " + c.LastName).Trim()
+        private static string ItemName(object item) => item is dbiContactItem c ? (string.IsNullOrEmpty(c.Title) ? (c.FirstName + " " + c.LastName).Trim() : c.Title)
             : item is dbiLocationItem l ? l.Title : (item as dbiTaskItem)?.Subject;
 
         private string FormatDate(DateTime d)

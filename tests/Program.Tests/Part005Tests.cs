@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -55,6 +56,17 @@ namespace Program.Tests
             Assert.Equal("1", meeting.ContactID);
             Assert.Equal(meeting.Start, Row(meeting)["StartDateTime"]);
             Assert.Equal(new[] { "Smith, Robert", "Carson, Jennifer", "Stanford, Mary" }, View.Contacts.Select(c => c.Title));
+            // The all-day bar is tall enough to show a line of its text.
+            var fair = Item("Trade fair");
+            using (var image = new Bitmap(View.Width, View.Height))
+            {
+                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
+                int ink = 0;
+                for (int y = 0; y < View.HeaderHeight + View.AllDayHeight; y++)
+                    for (int x = 6; x < View.Width; x++)
+                        if (View.AppointmentObjectAt(new Point(x - 6, y)) == fair && image.GetPixel(x, y).ToArgb() == View.AppointmentForeColor.ToArgb()) ink++;
+                Assert.True(ink > 20, ink + " text pixels");
+            }
         }
 
         [Fact]

@@ -38,6 +38,17 @@ namespace Program.Tests
             Assert.Equal(2, View.CustomAreas.Count);
             Assert.Equal(Color.Red, View.CustomAreas[1].BackColor);
             Assert.Equal(5, Named<ComboBox>("ComboBoxCustomAreaScope").Items.Count);
+            // Each column's header names its contact, so two headers of the same date differ.
+            int Left(string id) => Enumerable.Range(0, View.Width).First(x => View.ContactObjectAt(new Point(x, View.Height / 2)) == View.Contacts.Single(c => c.EntryID == id));
+            int smith = Left("SMITH 1"), carson = Left("CARSON 1"), differ = 0;
+            using (var image = new Bitmap(View.Width, View.Height))
+            {
+                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
+                for (int x = 0; x < carson - smith; x++)
+                    for (int y = 0; y < View.HeaderHeight; y++)
+                        if (image.GetPixel(smith + x, y) != image.GetPixel(carson + x, y)) differ++;
+            }
+            Assert.True(differ > 50, differ + " pixels differ");
             Assert.Equal(12, Named<DateTimePicker>("DateTimePickerCustomAreaFromTime").Value.Hour);
             Assert.Equal(13, Named<DateTimePicker>("DateTimePickerCustomAreaToTime").Value.Hour);
         }
