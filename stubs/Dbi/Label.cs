@@ -73,10 +73,12 @@ namespace Dbi.WinControl.Label
         private void PaintImage(Graphics g, Rectangle rc)
         {
             Rectangle dest = Align(new Size(Image.Width, Image.Height), rc, ImageAlign);
+            // libgdiplus keys out a colour only in an image with alpha, so a 32-bit copy is drawn.
+            using (Bitmap copy = new Bitmap(Image))
             using (ImageAttributes attributes = new ImageAttributes())
             {
                 if (!maskColor.IsEmpty && maskColor.A > 0) attributes.SetColorKey(maskColor, maskColor);
-                g.DrawImage(Image, dest, 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, attributes);
+                g.DrawImage(copy, dest, 0, 0, Image.Width, Image.Height, GraphicsUnit.Pixel, attributes);
             }
         }
 

@@ -81,11 +81,28 @@ namespace Program.Tests
         public void MaskingComboReloadsTheImageWithItsMask()
         {
             var masking = Ui.Find<dbiLabel>(form, "dbicLabelMasking");
+            // The picture has white, blue and black bands; the mask colour's band is drawn see-through.
+            int Drawn(Color colour)
+            {
+                using (var bmp = new Bitmap(masking.Width, masking.Height))
+                {
+                    masking.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                    int n = 0;
+                    for (int x = 0; x < bmp.Width; x++)
+                        for (int y = 0; y < bmp.Height; y++)
+                            if (bmp.GetPixel(x, y).ToArgb() == colour.ToArgb()) n++;
+                    return n;
+                }
+            }
+            int black = Drawn(Color.Black), white = Drawn(Color.White);
+            Assert.True(Drawn(Color.Blue) > 100);
             ((ComboBox)Named("cboMasking")).SelectedIndex = 0;
             Assert.Equal(Color.Blue, masking.MaskColor);
+            Assert.Equal((0, white), (Drawn(Color.Blue), Drawn(Color.White)));
             ((ComboBox)Named("cboMasking")).SelectedIndex = 1;
             Assert.Equal(Color.Black, masking.MaskColor);
-            Assert.NotNull(masking.Image);
+            Assert.True(Drawn(Color.Blue) > 100);
+            Assert.True(Drawn(Color.Black) < black - 100, black + " black before, " + Drawn(Color.Black) + " after");
         }
 
         [Fact]
