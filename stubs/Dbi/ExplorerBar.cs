@@ -356,7 +356,7 @@ namespace Dbi.WinControl.ExplorerBar
             using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
             if (ListHeaderImage != null) DrawMasked(g, mask, ListHeaderImage, r);
             using (var pen = new Pen(Pick(ListBorderColor, BorderColor))) g.DrawRectangle(pen, r);
-            Image icon = list.Image ?? ImageAt(listImages, list.ImageIndex) ?? ImageAt(listSmallImages, list.ImageSmallIndex);
+            Image icon = list.Image ?? ImageAt(listImages, list.ImageIndex) ?? (SingleList ? ImageAt(listSmallImages, list.ImageSmallIndex) : null);
             int x = r.X + 4 + ListImageOffset.X;
             if (icon != null)
             {

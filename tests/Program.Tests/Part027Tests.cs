@@ -28,6 +28,17 @@ namespace Program.Tests
         private static int HeaderY(dbiExplorerBar bar, int index) =>
             bar.Height - 1 - (bar.Lists.Count - index) * bar.ListHeight + bar.ListHeight / 2;
 
+        private static string Picture(Control c)
+        {
+            using (var bmp = new System.Drawing.Bitmap(c.Width, c.Height))
+            using (var png = new System.IO.MemoryStream())
+            {
+                c.DrawToBitmap(bmp, c.ClientRectangle);
+                bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                return Convert.ToBase64String(png.ToArray());
+            }
+        }
+
         private static DragEventArgs Drag(object data) =>
             new DragEventArgs(new DataObject(data), 0, 10, 10, DragDropEffects.All, DragDropEffects.None);
 
@@ -92,6 +103,8 @@ namespace Program.Tests
             Assert.Equal("DateTimePicker", bar.Lists[1].Items[4].Text);
             Assert.True(Ui.Find<RadioButton>(form, "optExpBlue").Checked);
             Assert.Same(Ui.Field(form, "imgItemsSmall"), bar.ItemImages);
+            Ui.Find<RadioButton>(form, "optExplTool").PerformClick();
+            string toolbar = Picture(bar);
 
             Ui.Find<RadioButton>(form, "optExplNav").PerformClick();
             Assert.Equal(enumControlStyle.Navigation, bar.ControlStyle);
@@ -101,6 +114,7 @@ namespace Program.Tests
             Ui.Find<RadioButton>(form, "optExplTool").PerformClick();
             Assert.Equal(enumControlStyle.ExplorerToolbar, bar.ControlStyle);
             Assert.Same(Ui.Field(form, "imgEmpty"), bar.ListImages);
+            Assert.Equal(toolbar, Picture(bar));   // no icons on the headers, as before Navigation
 
             int height = bar.ListHeight;
             Ui.Find<RadioButton>(form, "optExpSidebar").PerformClick();
