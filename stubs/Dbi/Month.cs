@@ -145,8 +145,12 @@ namespace Dbi.WinControl.Month
         public Color WeekNumbersBackColorTo { get => Get<Color>(); set => Set(value); }
         public Font WeekNumbersFont { get => Get(Font); set => Set(value); }
 
-        /// <summary>Replaces the selection with the given dates (a copy is taken first).</summary>
-        public void SelectDates(DateTimeCollection dates) => SelectedDates.Set(dates);
+        /// <summary>Replaces the selection with the given dates (a copy is taken first), then raises DateChange.</summary>
+        public void SelectDates(DateTimeCollection dates)
+        {
+            SelectedDates.Set(dates);
+            if (SelectedDates.Count > 0) DateChange?.Invoke(this, new DateEventArgs(SelectedDates[SelectedDates.Count - 1]));
+        }
 
         // ---- layout ----
 

@@ -90,14 +90,32 @@ namespace Program.Tests
             Assert.Equal("All appointments for " + Day(7).ToLongDateString(), TipTitle("ToolTipArrowClick"));
         }
 
+        // The part trims a selection over the maximum on a timer after its warning.
+        private void TrimmedTo(int max)
+        {
+            for (int i = 0; i < 100 && Month.SelectedDates.Count > max; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         [Fact]
         public void WeekSummaryClickSelectsTheWholeWeek()
         {
             Named<CheckBox>("CheckBoxSelectWeek").Checked = true;
+            Named<NumericUpDown>("NumericUpDownMaxSelected").Value = 7;
             Press(Drawn(h => h is int row && row == 2));
             var start = Month.SelectedDates[0];
             Assert.Equal(Enumerable.Range(0, 7).Select(i => start.AddDays(i)), Month.SelectedDates);
             Assert.Equal(DayOfWeek.Sunday, start.DayOfWeek);
+            // Over the maximum, the week is warned about and trimmed to it.
+            Named<NumericUpDown>("NumericUpDownMaxSelected").Value = 5;
+            bool warned = false;
+            Ui.AnswerModal(() => Press(Drawn(h => h is int row && row == 3)), DialogResult.OK, d => warned = true);
+            TrimmedTo(5);
+            Assert.True(warned);
+            Assert.Equal(5, Month.SelectedDates.Count);
         }
 
         [Fact]
@@ -107,11 +125,7 @@ namespace Program.Tests
             Drag(Day(3), Day(3));
             Drag(Day(5), Day(5));
             Ui.AnswerModal(() => Drag(Day(4), Day(4)), DialogResult.OK);
-            for (int i = 0; i < 100 && Month.SelectedDates.Count > 2; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
+            TrimmedTo(2);
             Assert.Equal(new[] { Day(3), Day(5) }, Month.SelectedDates);
         }
 
