@@ -143,7 +143,7 @@ namespace Dbi.WinControl.Calendar
         public int DateRows { get => Get(5); set => Set(value); }
         public DayOfWeek FirstDayOfWeek { get => Get(DayOfWeek.Sunday); set => Set(value); }
         public bool WeekSummary { get => Get(false); set => Set(value); }
-        public enumGroupType GroupType { get => Get(enumGroupType.Individual); set => Set(value); }
+        public enumGroupType GroupType { get => Get(enumGroupType.Individual); set { if (value != GroupType) groupOffset = 0; Set(value); } }
         public int DisplayCalendars { get => Get(1); set => Set(value); }
         public enumNavigationStyle NavigationStyle { get => Get(enumNavigationStyle.Custom); set => Set(value); }
         public AppointmentDetail AppointmentDetail { get => Get(AppointmentDetail.Complete); set => Set(value); }

@@ -45,6 +45,12 @@ namespace Program.Tests
             var day = Calendar.DateStart.AddDays(7);
             Assert.Equal("3rd Quarter Projections", CalendarUi.BarText(Calendar, day, left: true));
             Assert.Equal("Weekly", CalendarUi.BarText(Calendar, day, left: false));
+            // After scrolling to the next contact, another group type starts at its first group.
+            CalendarUi.Click(Calendar, CalendarUi.Spot(Calendar, CalendarUi.Next, default));
+            Assert.Equal("Weekly", CalendarUi.BarText(Calendar, day, left: true));
+            Named<ComboBox>("ComboBoxGroupType").SelectedItem = enumGroupType.Location;
+            string first = CalendarUi.BarText(Calendar, day, left: true);
+            Assert.Equal(Calendar.Locations[0].EntryID, Calendar.Appointments.First(a => a.Text == first).LocationID);
         }
 
         [Fact]
@@ -102,7 +108,7 @@ namespace Program.Tests
     // Finds where the calendar stand-in laid out a date's cell, bar, arrow or week summary, and clicks there.
     internal static class CalendarUi
     {
-        public const int Cell = 0, Bar = 1, Arrow = 2, Summary = 3;
+        public const int Cell = 0, Bar = 1, Arrow = 2, Summary = 3, Next = 5;
 
         static (int kind, Rectangle r, DateTime date, int index)[] Spots(dbiCalendar c)
         {
