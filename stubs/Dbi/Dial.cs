@@ -1,6 +1,6 @@
 // Stand-in for the Dbi dial control family (dbiDial), written from the callers in this project:
 // only the members the parts use. A rotary knob: pressing or dragging the left mouse button sets
-// Value from the pointer's angle about the centre, mapped from AngleStart to AngleEnd (degrees
+// Value from the pointer's angle about the centre, mapped from AngleStart to the end angle (degrees
 // clockwise from 9 o'clock; equal angles are a full turn) onto Minimum..Maximum. Every change of
 // Value, from the mouse, code or a property grid, raises DialChange with Value already set. It
 // paints plainly: a disc in DialColor (with a shine) under the dial picture, and the marker dot at
@@ -44,7 +44,6 @@ namespace Dbi.WinControl.Dial
         public int Minimum { get => minimum; set { minimum = value; Invalidate(); } }
         public int Maximum { get => maximum; set { maximum = value; Invalidate(); } }
         public int AngleStart { get => angleStart; set { angleStart = value; Invalidate(); } }
-        public int AngleEnd { get => angleEnd; set { angleEnd = value; Invalidate(); } }
         public int MarkerOffset { get => markerOffset; set { markerOffset = value; Invalidate(); } }
         public int MarkerSize { get => markerSize; set { markerSize = value; Invalidate(); } }
         public Color DialColor { get => dialColor; set { dialColor = value; Invalidate(); } }
