@@ -57,8 +57,8 @@ namespace Program.Tests
             Assert.StartsWith("Scope: Full - From ", View.PrintSubTitle);
         }
 
-        // Mono can't shell-open the written file (Win32Exception "Access denied" after it is written).
-        private void CreateImage() => Record.Exception(() => Named<Button>("ButtonCreateImage").PerformClick());
+        // The part opens the written file; it reaches Ui.WebLink's recording xdg-open.
+        private void CreateImage() => Assert.Contains("dbicDayViewImage.", Ui.WebLink(() => Named<Button>("ButtonCreateImage").PerformClick()));
 
         [Fact]
         public void CreateImageWritesTheFileInTheChosenTypeAndSize()
