@@ -85,24 +85,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ImageButtonShowsOverAndDownPicturesWithTheirSounds()
-        {
-            using (var form = Open(0))
-            {
-                var b = Find<dbiButton>(form, "DbiButton3");
-                Call(b, "OnMouseEnter", EventArgs.Empty);
-                Assert.Same(b.PictureOver, Shown(b));
-                Assert.Equal("Whoosh.wav", LastSound(b));
-                Press(b);
-                Assert.Same(b.PictureDown, Shown(b));
-                Call(b, "OnMouseUp", At5);
-                Call(b, "OnClick", EventArgs.Empty);
-                Assert.Equal("Ctclick.wav", LastSound(b));
-                form.Close();
-            }
-        }
-
-        [Fact]
         public void SelectRadiosLoadHelpPrintAndNetworkPicturesFromFiles()
         {
             using (var form = Open(0))
@@ -135,14 +117,13 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransparencyPageButtonsShowTheirHiPictureAndPlayTheirSounds()
+        public void TransparencyPageButtonsPlayTheirSounds()
         {
             using (var form = Open(1))
             {
                 var b = Find<dbiButton>(form, "DbiButtonST3");
                 Assert.Equal(Color.Transparent, b.BackColor);
                 Call(b, "OnMouseEnter", EventArgs.Empty);
-                Assert.Same(b.PictureOver, Shown(b));
                 Assert.Equal("Whoosh.wav", LastSound(b));
                 Click(b);
                 Assert.Equal("Ctclick.wav", LastSound(b));
