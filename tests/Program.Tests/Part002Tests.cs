@@ -21,28 +21,14 @@ namespace Program.Tests
         public void Dispose() => form.Dispose();
 
         // Presses on one date and lets go on another, as a drag over the grid.
-        private void Drag(DateTime from, DateTime to)
-        {
-            Ui.Raise(Month, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, At(from).X, At(from).Y, 0));
-            Ui.Raise(Month, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, At(to).X, At(to).Y, 0));
-        }
-
-        private Point At(DateTime day)
-        {
-            var start = (DateTime)typeof(dbiMonth).GetProperty("GridStart", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Month);
-            var cell = (Rectangle)typeof(dbiMonth).GetMethod("CellRect", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Month, new object[] { (day - start).Days });
-            return new Point(cell.X + cell.Width / 2, cell.Bottom - 8);
-        }
-
-        private static DateTime Day(int day) => DateTime.Today.AddDays(day - DateTime.Today.Day);
+        private void Drag(DateTime from, DateTime to) => Ui.Drag(Month, Ui.At(Month, from), Ui.At(Month, to));
 
         [Fact]
         public void FirstDrawAddsThreeTextedFormatsInTheCurrentMonth()
         {
             Assert.Equal(3, Month.DayFormats.Count);
-            Assert.Equal(new[] { Day(7), Day(15), Day(23) }, new[] { Month.DayFormats[0].Start, Month.DayFormats[1].Start, Month.DayFormats[2].Start });
-            Assert.Equal(Day(15).ToString("dddd") + " Text", Month.DayFormats[1].Text);
+            Assert.Equal(new[] { Ui.Day(7), Ui.Day(15), Ui.Day(23) }, new[] { Month.DayFormats[0].Start, Month.DayFormats[1].Start, Month.DayFormats[2].Start });
+            Assert.Equal(Ui.Day(15).ToString("dddd") + " Text", Month.DayFormats[1].Text);
             Assert.Equal(Dbi.enumFillType.ReverseDiagonal, Month.DayFormats[0].FillType);
         }
 
@@ -52,26 +38,26 @@ namespace Program.Tests
             Named<CheckBox>("CheckBoxDayFormatEnabled").Checked = true;
             Named<TextBox>("TextBoxFormatText").Text = "Trip";
             Named<RadioButton>("RadioButtonImage2").Checked = true;
-            Drag(Day(2), Day(4));
+            Drag(Ui.Day(2), Ui.Day(4));
             Named<Button>("ButtonAddToDayFormats").PerformClick();
 
             var added = Month.DayFormats[3];
             Assert.Equal(4, Month.DayFormats.Count);
-            Assert.Equal(Day(2), added.Start);
-            Assert.Equal(Day(4), added.End);
+            Assert.Equal(Ui.Day(2), added.Start);
+            Assert.Equal(Ui.Day(4), added.End);
             Assert.Equal("Trip", added.Text);
             Assert.Equal(2, added.Image);
-            Assert.Equal(Day(5), Month.Date);
+            Assert.Equal(Ui.Day(5), Month.Date);
             Assert.Empty(Month.SelectedDates);
         }
 
         [Fact]
         public void AddWithOneSelectedDateFormatsTheCurrentDateAndClearRemovesAll()
         {
-            Drag(Day(10), Day(10));
+            Drag(Ui.Day(10), Ui.Day(10));
             Named<Button>("ButtonAddToDayFormats").PerformClick();
-            Assert.Equal(Day(10), Month.DayFormats[3].Start);
-            Assert.Equal(Day(11), Month.Date);
+            Assert.Equal(Ui.Day(10), Month.DayFormats[3].Start);
+            Assert.Equal(Ui.Day(11), Month.Date);
 
             Named<Button>("ButtonClearDayFormats").PerformClick();
             Assert.Empty(Month.DayFormats);
@@ -81,8 +67,8 @@ namespace Program.Tests
         [Fact]
         public void DisabledFormatDaysCannotBeSelected()
         {
-            Drag(Day(15), Day(15));
-            Assert.DoesNotContain(Day(15), Month.SelectedDates);
+            Drag(Ui.Day(15), Ui.Day(15));
+            Assert.DoesNotContain(Ui.Day(15), Month.SelectedDates);
         }
 
         [Fact]

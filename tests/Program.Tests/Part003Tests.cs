@@ -72,17 +72,10 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CloseButtonClosesTheWindow()
+        public void LogoAndFeaturesOpenTheirPagesAndCloseCloses()
         {
-            Ui.Find<Button>(form, "ButtonExit").PerformClick();
-            Assert.False(form.Visible);
-        }
-
-        [Fact]
-        public void FeaturesAndLogoOpenTheirPages()
-        {
-            Assert.Contains("/SCNET/dbicTips.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "Button2").PerformClick()));
             Assert.Contains("/DotNetCore/SCNET", Ui.WebLink(() => Ui.Raise(Ui.Find<PictureBox>(form, "PictureBox1"), "OnClick", EventArgs.Empty)));
+            Ui.WebLinkAndClose(form, Ui.Find<Button>(form, "Button2").PerformClick, "/SCNET/dbicTips.aspx", "ButtonExit");
         }
     }
 }

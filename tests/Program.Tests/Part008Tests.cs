@@ -19,22 +19,16 @@ namespace Program.Tests
 
         public void Dispose() => form.Dispose();
 
-        private static DateTime Day(int day) => DateTime.Today.AddDays(day - DateTime.Today.Day);
-
         // A day of the first month shown, as the point in the middle of its cell.
         private Point At(DateTime day)
         {
-            DateTime first = Day(1);
+            DateTime first = Ui.Day(1);
             int index = (day - first.AddDays(-(int)first.DayOfWeek)).Days;
             var r = (Rectangle)typeof(dbiDate).GetMethod("DayRect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cal, new object[] { 0, index });
             return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
         }
 
-        private void Drag(DateTime from, DateTime to)
-        {
-            Ui.Raise(Cal, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, At(from).X, At(from).Y, 0));
-            Ui.Raise(Cal, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, At(to).X, At(to).Y, 0));
-        }
+        private void Drag(DateTime from, DateTime to) => Ui.Drag(Cal, At(from), At(to));
 
         // A selection over the maximum shows a warning; the redraw timer then trims it.
         private void DragOverMaximum(DateTime from, DateTime to)
@@ -47,14 +41,14 @@ namespace Program.Tests
             }
         }
 
-        private static IEnumerable<DateTime> Days(int from, int to) => Enumerable.Range(from, to - from + 1).Select(Day);
+        private static IEnumerable<DateTime> Days(int from, int to) => Enumerable.Range(from, to - from + 1).Select(Ui.Day);
 
         [Fact]
         public void LoadAddsThreeSampleFormatsAndStartsInMultiDay()
         {
             Assert.Equal(3, Cal.DayFormats.Count);
             Assert.Equal(new[] { true, false, true }, Cal.DayFormats.Select(f => f.Enabled));
-            Assert.Equal(Day(1).AddMonths(1).AddDays(7), Cal.DayFormats[0].Start);
+            Assert.Equal(Ui.Day(1).AddMonths(1).AddDays(7), Cal.DayFormats[0].Start);
             Assert.Equal(Dbi.enumSelectedMode.MultiDay, Cal.SelectedMode);
             Assert.True(Named<NumericUpDown>("NumericUpDownMaxSelected").Enabled);
         }
@@ -62,9 +56,9 @@ namespace Program.Tests
         [Fact]
         public void ClickedDatesAreListedAndOpenTheDayFormats()
         {
-            Drag(Day(5), Day(5));
-            Drag(Day(3), Day(3));
-            Assert.Equal(new[] { Day(3).ToLongDateString(), Day(5).ToLongDateString() }, List.Items.Cast<string>());
+            Drag(Ui.Day(5), Ui.Day(5));
+            Drag(Ui.Day(3), Ui.Day(3));
+            Assert.Equal(new[] { Ui.Day(3).ToLongDateString(), Ui.Day(5).ToLongDateString() }, List.Items.Cast<string>());
             Assert.True(Named<GroupBox>("GroupBoxDayFormats").Enabled);
         }
 
@@ -72,34 +66,34 @@ namespace Program.Tests
         public void OneClickOverTheMaximumRemovesTheClickedDate()
         {
             Named<NumericUpDown>("NumericUpDownMaxSelected").Value = 2;
-            Drag(Day(3), Day(3));
-            Drag(Day(9), Day(9));
-            DragOverMaximum(Day(5), Day(5));
-            Assert.Equal(new[] { Day(3), Day(9) }, Cal.SelectedDates);
+            Drag(Ui.Day(3), Ui.Day(3));
+            Drag(Ui.Day(9), Ui.Day(9));
+            DragOverMaximum(Ui.Day(5), Ui.Day(5));
+            Assert.Equal(new[] { Ui.Day(3), Ui.Day(9) }, Cal.SelectedDates);
             Assert.Equal(2, List.Items.Count);
         }
 
         [Fact]
         public void LongerRangesAreTrimmedFromTheEndTheyGrewTo()
         {
-            DragOverMaximum(Day(2), Day(9));
+            DragOverMaximum(Ui.Day(2), Ui.Day(9));
             Assert.Equal(Days(2, 6), Cal.SelectedDates);
 
             Cal.SelectedDates.Clear();
-            DragOverMaximum(Day(9), Day(2));
+            DragOverMaximum(Ui.Day(9), Ui.Day(2));
             Assert.Equal(Days(5, 9), Cal.SelectedDates);
         }
 
         [Fact]
         public void AddFormatsTheSelectedRangeThenClearRemovesAll()
         {
-            Drag(Day(2), Day(4));
+            Drag(Ui.Day(2), Ui.Day(4));
             Named<Button>("ButtonAddToDayFormats").PerformClick();
             var added = Cal.DayFormats[3];
-            Assert.Equal(new[] { Day(2), Day(4) }, new[] { added.Start, added.End });
+            Assert.Equal(new[] { Ui.Day(2), Ui.Day(4) }, new[] { added.Start, added.End });
             Assert.Empty(Cal.SelectedDates);
             Assert.Empty(List.Items);
-            Assert.Equal(Day(5), Cal.Date);
+            Assert.Equal(Ui.Day(5), Cal.Date);
 
             Named<Button>("ButtonClearDayFormats").PerformClick();
             Assert.Empty(Cal.DayFormats);
@@ -132,7 +126,7 @@ namespace Program.Tests
         [Fact]
         public void SingleModeClearsTheSelectionAndDisablesTheMaximum()
         {
-            Drag(Day(3), Day(3));
+            Drag(Ui.Day(3), Ui.Day(3));
             Named<ComboBox>("ComboBoxSelectMode").SelectedItem = Dbi.enumSelectedMode.Single;
             Assert.Equal(Dbi.enumSelectedMode.Single, Cal.SelectedMode);
             Assert.Empty(Cal.SelectedDates);
@@ -143,7 +137,7 @@ namespace Program.Tests
         public void DialogChoicesGoIntoTheNextFormat()
         {
             var colour = (ColorDialog)Ui.Field(form, "ColorDialog1");
-            Drag(Day(3), Day(3));
+            Drag(Ui.Day(3), Ui.Day(3));
             Ui.AnswerModal(() => Named<Button>("ButtonBackColorToSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Red);
             Ui.AnswerModal(() => Named<Button>("ButtonForeColorSelect").PerformClick(), DialogResult.OK, d => colour.Color = Color.Blue);
             Named<Button>("ButtonAddToDayFormats").PerformClick();

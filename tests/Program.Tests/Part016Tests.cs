@@ -72,17 +72,8 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CloseButtonClosesTheWindow()
-        {
-            Ui.Find<Button>(form, "ButtonExit").PerformClick();
-            Assert.False(form.Visible);
-        }
-
-        [Fact]
-        public void FeaturesOpensTheListPage()
-        {
-            Assert.Contains("/SCNET/list.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
-        }
+        public void FeaturesOpensTheListPageAndCloseCloses()
+            => Ui.WebLinkAndClose(form, Ui.Find<Button>(form, "ButtonFeatures").PerformClick, "/SCNET/list.aspx", "ButtonExit");
     }
 
     // Where the stand-in list draws a header or a cell (title, header, rows of even height from

@@ -21,12 +21,10 @@ namespace Program.Tests
 
         public void Dispose() => form.Dispose();
 
-        private static DateTime Day(int day) => DateTime.Today.AddDays(day - DateTime.Today.Day);
-
         private void Press(Point p, string up = "OnMouseUp")
         {
-            Ui.Raise(Month, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
-            Ui.Raise(Month, up, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            Ui.Raise(Month, "OnMouseDown", Ui.At(p.X, p.Y));
+            Ui.Raise(Month, up, Ui.At(p.X, p.Y));
         }
 
         // Where the control drew something: an appointment bar, a day's overflow arrow or a week summary.
@@ -38,19 +36,9 @@ namespace Program.Tests
             return new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
         }
 
-        private Point At(DateTime day)
-        {
-            var start = (DateTime)typeof(dbiMonth).GetProperty("GridStart", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Month);
-            var cell = (Rectangle)typeof(dbiMonth).GetMethod("CellRect", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Month, new object[] { (day - start).Days });
-            return new Point(cell.X + cell.Width / 2, cell.Y + 8);
-        }
+        private Point At(DateTime day) => Ui.At(Month, day);
 
-        private void Drag(DateTime from, DateTime to)
-        {
-            Ui.Raise(Month, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, At(from).X, At(from).Y, 0));
-            Ui.Raise(Month, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, At(to).X, At(to).Y, 0));
-        }
+        private void Drag(DateTime from, DateTime to) => Ui.Drag(Month, At(from), At(to));
 
         private string TipTitle(string tip) => ((ToolTip)Ui.Field(form, tip)).ToolTipTitle;
 
@@ -59,9 +47,9 @@ namespace Program.Tests
         {
             Assert.Equal(13, Month.Appointments.Count);
             var vacation = Month.Appointments.Single(a => a.Text == "Vacation");
-            Assert.Equal(Day(10).AddHours(8), vacation.Start);
-            Assert.Equal(Day(17), vacation.End);
-            Assert.Equal(Day(7).AddHours(8.5), Month.Appointments[0].Start);
+            Assert.Equal(Ui.Day(10).AddHours(8), vacation.Start);
+            Assert.Equal(Ui.Day(17), vacation.End);
+            Assert.Equal(Ui.Day(7).AddHours(8.5), Month.Appointments[0].Start);
         }
 
         [Fact]
@@ -86,8 +74,8 @@ namespace Program.Tests
         [Fact]
         public void OverflowArrowTitlesTheDaysTip()
         {
-            Press(Drawn(h => h is DateTime d && d == Day(7)));
-            Assert.Equal("All appointments for " + Day(7).ToLongDateString(), TipTitle("ToolTipArrowClick"));
+            Press(Drawn(h => h is DateTime d && d == Ui.Day(7)));
+            Assert.Equal("All appointments for " + Ui.Day(7).ToLongDateString(), TipTitle("ToolTipArrowClick"));
         }
 
         // The part trims a selection over the maximum on a timer after its warning.
@@ -122,25 +110,25 @@ namespace Program.Tests
         public void ClickOverTheMaximumWarnsAndDropsTheClickedDate()
         {
             Named<NumericUpDown>("NumericUpDownMaxSelected").Value = 2;
-            Drag(Day(3), Day(3));
-            Drag(Day(5), Day(5));
-            Ui.AnswerModal(() => Drag(Day(4), Day(4)), DialogResult.OK);
+            Drag(Ui.Day(3), Ui.Day(3));
+            Drag(Ui.Day(5), Ui.Day(5));
+            Ui.AnswerModal(() => Drag(Ui.Day(4), Ui.Day(4)), DialogResult.OK);
             TrimmedTo(2);
-            Assert.Equal(new[] { Day(3), Day(5) }, Month.SelectedDates);
+            Assert.Equal(new[] { Ui.Day(3), Ui.Day(5) }, Month.SelectedDates);
         }
 
         [Fact]
         public void AddAppointmentSpansAConsecutiveSelectionAndSplitsAGap()
         {
-            Drag(Day(20), Day(22));
+            Drag(Ui.Day(20), Ui.Day(22));
             Named<Button>("ButtonAddAppointment").PerformClick();
             var added = Month.Appointments.Last();
             Assert.Equal("new Appt. 1", added.Text);
-            Assert.Equal(new[] { Day(20).AddHours(8), Day(22).AddHours(17) }, new[] { added.Start, added.End });
+            Assert.Equal(new[] { Ui.Day(20).AddHours(8), Ui.Day(22).AddHours(17) }, new[] { added.Start, added.End });
 
-            Drag(Day(21), Day(21));
+            Drag(Ui.Day(21), Ui.Day(21));
             Named<Button>("ButtonAddAppointment").PerformClick();
-            Assert.Equal(new[] { Day(20), Day(22) }, Month.Appointments.Skip(14).Select(a => a.Start.Date));
+            Assert.Equal(new[] { Ui.Day(20), Ui.Day(22) }, Month.Appointments.Skip(14).Select(a => a.Start.Date));
         }
 
         [Fact]
@@ -152,7 +140,7 @@ namespace Program.Tests
             Assert.False(Named<NumericUpDown>("NumericUpDownMaxSelected").Enabled);
             mode.SelectedItem = Dbi.enumSelectedMode.None;
             Assert.False(Named<Button>("ButtonAddAppointment").Enabled);
-            Drag(Day(3), Day(3));
+            Drag(Ui.Day(3), Ui.Day(3));
             Assert.Empty(Month.SelectedDates);
         }
 
@@ -160,7 +148,7 @@ namespace Program.Tests
         public void DisabledWeekendsTakeNoClicks()
         {
             Named<CheckBox>("CheckBoxDisableWeekends").Checked = true;
-            DateTime saturday = Day(1).AddDays(6 - (int)Day(1).DayOfWeek);
+            DateTime saturday = Ui.Day(1).AddDays(6 - (int)Ui.Day(1).DayOfWeek);
             Drag(saturday, saturday);
             Assert.True(Month.DisableWeekends);
             Assert.Empty(Month.SelectedDates);

@@ -22,8 +22,6 @@ namespace Program.Tests
             return Bar(bar);
         }
 
-        private static MouseEventArgs At(int x, int y) => new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
-
         // The navigation bar's title bars are stacked at its foot, ListHeight each, in list order.
         private static int HeaderY(dbiExplorerBar bar, int index) =>
             bar.Height - 1 - (bar.Lists.Count - index) * bar.ListHeight + bar.ListHeight / 2;
@@ -53,7 +51,7 @@ namespace Program.Tests
         public void ClickingAnOutlookBarSwapsTheIconsAndShowsItsPanel()
         {
             var bar = Bar("dbicExplorerBarIntroOL");
-            Ui.Raise(bar, "OnMouseDown", At(40, HeaderY(bar, 1)));
+            Ui.Raise(bar, "OnMouseDown", Ui.At(40, HeaderY(bar, 1)));
             Assert.Equal("Calendar", bar.Lists[1].Title);
             Assert.Equal(8, bar.Lists[1].ImageIndex);
             Assert.Equal(8, bar.Lists[1].ImageSmallIndex);
@@ -61,7 +59,7 @@ namespace Program.Tests
             Assert.True(bar.Lists[1].Visible);
             Assert.False(bar.Lists[0].Visible);
 
-            Ui.Raise(bar, "OnMouseDown", At(40, HeaderY(bar, 4)));
+            Ui.Raise(bar, "OnMouseDown", Ui.At(40, HeaderY(bar, 4)));
             Assert.Equal(1, bar.Lists[1].ImageIndex);
             Assert.Equal(11, bar.Lists[4].ImageIndex);
         }
@@ -85,11 +83,11 @@ namespace Program.Tests
             var bar = OnTab("TabPage3", "dbicExplorerBarFrames");
             var search = bar.Lists[0];
             int optionsTop = bar.Lists[1].Top;
-            Ui.Raise(bar, "OnMouseDown", At(60, search.Top - bar.ListHeight / 2));
+            Ui.Raise(bar, "OnMouseDown", Ui.At(60, search.Top - bar.ListHeight / 2));
             Assert.Equal(dbiExplorerList.enumState.Collapsed, search.State);
             Assert.False(search.Visible);
             Assert.True(bar.Lists[1].Top < optionsTop);
-            Ui.Raise(bar, "OnMouseDown", At(60, bar.ListMargin + bar.ListHeight / 2));
+            Ui.Raise(bar, "OnMouseDown", Ui.At(60, bar.ListMargin + bar.ListHeight / 2));
             Assert.True(search.Visible);
             Assert.Equal(optionsTop, bar.Lists[1].Top);
         }
@@ -158,9 +156,9 @@ namespace Program.Tests
                     .First(m => m.Name == "PostMessage" && m.GetParameters().Length == 4).Invoke(null, new object[] { handle, msg, (IntPtr)(int)Keys.Escape, IntPtr.Zero });
             });
             var (x, y) = FirstItem(bar);
-            Ui.Raise(bar, "OnMouseDown", At(x, y));
+            Ui.Raise(bar, "OnMouseDown", Ui.At(x, y));
             escape.Start();
-            Ui.Raise(bar, "OnMouseMove", At(x + 30, y + 30));
+            Ui.Raise(bar, "OnMouseMove", Ui.At(x + 30, y + 30));
             moving = false;
             escape.Join();
             Assert.True(dragLoop);

@@ -62,16 +62,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CloseButtonClosesTheWindow()
-        {
-            Ui.Find<Button>(form, "button1").PerformClick();
-            Assert.False(form.Visible);
-        }
-
-        [Fact]
-        public void FeaturesOpensTheListPage()
-        {
-            Assert.Contains("/SCNET/dbicList.aspx", Ui.WebLink(() => Ui.Find<Button>(form, "ButtonFeatures").PerformClick()));
-        }
+        public void FeaturesOpensTheListPageAndCloseCloses()
+            => Ui.WebLinkAndClose(form, Ui.Find<Button>(form, "ButtonFeatures").PerformClick, "/SCNET/dbicList.aspx", "button1");
     }
 }

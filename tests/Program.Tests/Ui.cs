@@ -1,9 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Dbi.WinControl.Month;
 
 namespace Program.Tests
 {
@@ -38,6 +40,28 @@ namespace Program.Tests
                 .First(x => x.Name == method && x.GetParameters().Length == args.Length);
             m.Invoke(control, args);
             Application.DoEvents();
+        }
+
+        // A day of the current month.
+        public static DateTime Day(int day) => DateTime.Today.AddDays(day - DateTime.Today.Day);
+
+        // The left mouse button at x, y.
+        public static MouseEventArgs At(int x, int y) => new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+
+        // A point near the top of a day's cell in a month grid.
+        public static Point At(dbiMonth month, DateTime day)
+        {
+            var start = (DateTime)typeof(dbiMonth).GetProperty("GridStart", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(month);
+            var cell = (Rectangle)typeof(dbiMonth).GetMethod("CellRect", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(month, new object[] { (day - start).Days });
+            return new Point(cell.X + cell.Width / 2, cell.Y + 8);
+        }
+
+        // Presses the left button at `from` and lets go at `to`.
+        public static void Drag(Control control, Point from, Point to)
+        {
+            Raise(control, "OnMouseDown", At(from.X, from.Y));
+            Raise(control, "OnMouseUp", At(to.X, to.Y));
         }
 
         // Runs `open`, which shows a modal dialog, and closes the first new form it opens with `result`.
@@ -104,8 +128,14 @@ namespace Program.Tests
             Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
             Xunit.Assert.Equal((!shown, (object)control), (grid.Visible, grid.SelectedObject));
             var web = Find<LinkLabel>(form, "LinkLabelCTNETWebsite");
-            Xunit.Assert.Contains("/c start https://", WebLink(() => Raise(web, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(web.Links[0]))));
-            Find<Button>(form, "ButtonExit").PerformClick();
+            WebLinkAndClose(form, () => Raise(web, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(web.Links[0])), "/c start https://", "ButtonExit");
+        }
+
+        // The link hands `url` to cmd; the close button closes the form.
+        public static void WebLinkAndClose(Form form, Action link, string url, string close)
+        {
+            Xunit.Assert.Contains(url, WebLink(link));
+            Find<Button>(form, close).PerformClick();
             Xunit.Assert.True(form.IsDisposed || !form.Visible);
         }
     }
