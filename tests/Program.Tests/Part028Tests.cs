@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using dbicDateAnimation;
@@ -18,6 +19,18 @@ namespace Program.Tests
 
         public void Dispose() => form.Dispose();
 
+        // The month's picture colour, and the first row of the calendar drawn in it (-1: none).
+        private Color MonthColour(string picture) => ((Bitmap)Named<PictureBox>(picture).Image).GetPixel(27, 48);
+        private int RowOf(string picture)
+        {
+            using (var frame = new Bitmap(Cal.Width, Cal.Height))
+            {
+                Cal.DrawToBitmap(frame, new Rectangle(Point.Empty, frame.Size));
+                Color c = MonthColour(picture);
+                return Enumerable.Range(0, frame.Height).Where(y => frame.GetPixel(frame.Width * 3 / 4, y) == c).DefaultIfEmpty(-1).First();
+            }
+        }
+
         [Fact]
         public void LoadSetsHorizontalPixelAnimationAndTheMonthImages()
         {
@@ -27,6 +40,8 @@ namespace Program.Tests
             Assert.Equal(enumBackImageArea.Header, Cal.BackImageArea);
             Assert.Equal(enumBackImageLayout.Stretch, Cal.BackImageLayout);
             Assert.Same(Named<PictureBox>("pictureJune").Image, Cal.MonthImages.June);
+            Assert.Equal(255, MonthColour("pictureJune").A);
+            Assert.InRange(RowOf("pictureJune"), 1, Cal.TitleHeight);
         }
 
         [Fact]
