@@ -1,11 +1,13 @@
 // Stand-in for the Dbi date control family (dbiDate: one or more month grids with date selection,
 // day formats, week numbers, an extended month/year view and month background images), written
-// from the callers in this project. It paints plainly; the animation settings are kept, not played.
+// from the callers in this project. It paints plainly; a month change by the buttons or the month
+// list plays the animation effect on a timer (a slide, zoom or fade of the new month over the old).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -64,6 +66,9 @@ namespace Dbi.WinControl.Date
         private bool dragging;
         private int view, viewBlock; // 0 days, 1 months, 2 years (extended view)
         private Color backColorTo = Color.Empty;
+        private readonly Timer animation = new Timer();
+        private Bitmap oldPicture; // the picture before the month change, while the animation plays
+        private int animationSteps, animationSign;
 
         public dbiDate()
         {
@@ -73,6 +78,7 @@ namespace Dbi.WinControl.Date
             MonthImages = new dbiMonthImages(this);
             SelectedDates.Changed += (s, e) => Invalidate();
             DayFormats.ListChanged += (s, e) => Invalidate();
+            animation.Tick += (s, e) => { animationSteps++; if (AnimationProgress >= 1) StopAnimation(); Invalidate(); };
         }
 
         private T Get<T>(T fallback = default, [CallerMemberName] string name = null) => bag.TryGetValue(name, out object v) ? (T)v : fallback;
@@ -253,7 +259,7 @@ namespace Dbi.WinControl.Date
             if (ButtonRect(false).Contains(e.Location) || ButtonRect(true).Contains(e.Location))
             {
                 int step = ButtonRect(true).Contains(e.Location) ? 1 : -1;
-                ShowDate = BlockMonth(0).AddMonths(step * (view == 0 ? 1 : view == 1 ? 12 : 120));
+                ChangeMonth(BlockMonth(0).AddMonths(step * (view == 0 ? 1 : view == 1 ? 12 : 120)), view);
                 return;
             }
             for (int b = 0; b < BlockCount; b++)
@@ -271,8 +277,7 @@ namespace Dbi.WinControl.Date
                     {
                         DateTime m = BlockMonth(viewBlock);
                         DateTime picked = view == 1 ? new DateTime(m.Year, k + 1, 1) : new DateTime(FirstListYear + k, m.Month, 1);
-                        view--;
-                        ShowDate = picked.AddMonths(-viewBlock);
+                        ChangeMonth(picked.AddMonths(-viewBlock), view - 1);
                         return;
                     }
             }
@@ -312,11 +317,101 @@ namespace Dbi.WinControl.Date
             if (dragging && !Capture) { dragging = false; Invalidate(); }
         }
 
+        // ---- month-change animation ----
+
+        /// <summary>Shows another month (and view): at once, or by the animation effect from the picture shown now.</summary>
+        private void ChangeMonth(DateTime month, int newView)
+        {
+            bool play = AnimationEffect != enumAnimationEffect.None && IsHandleCreated && ClientSize.Width > 0 && ClientSize.Height > TodayHeight;
+            StopAnimation();
+            Bitmap old = play ? Picture() : null;
+            animationSign = (month < BlockMonth(0) ? -1 : 1) * (AnimationInReverse ? -1 : 1);
+            view = newView;
+            ShowDate = month;
+            if (!play) return;
+            oldPicture = old;
+            animationSteps = 0;
+            animation.Interval = Math.Max(1, AnimationInterval);
+            animation.Start();
+        }
+
+        private void StopAnimation()
+        {
+            animation.Stop();
+            oldPicture?.Dispose();
+            oldPicture = null;
+        }
+
+        // Body animates each month's days only; All the months with their titles (not the today line).
+        private IEnumerable<Rectangle> AnimationAreas => AnimationArea == enumAnimationArea.Body ? Enumerable.Range(0, BlockCount).Select(BodyRect)
+            : new[] { new Rectangle(0, 0, ClientSize.Width, ClientSize.Height - TodayHeight) };
+
+        // 0 to 1: each step moves AnimationIncrement pixels of the area (Pixels) or percent (Opacity).
+        private float AnimationProgress
+        {
+            get
+            {
+                Rectangle a = AnimationAreas.First();
+                int extent = AnimationType == enumAnimationType.Opacity ? 100 : AnimationEffect == enumAnimationEffect.Vertical ? a.Height : a.Width;
+                return Math.Min(1f, animationSteps * Math.Max(1, AnimationIncrement) / (float)Math.Max(1, extent));
+            }
+        }
+
+        private Bitmap Picture()
+        {
+            var picture = new Bitmap(ClientSize.Width, ClientSize.Height);
+            using (Graphics g = Graphics.FromImage(picture)) Draw(g);
+            return picture;
+        }
+
+        // The new month slides in over the old (from the side the animation sign says), grows from the
+        // centre or fades in; in reverse a zoom shrinks the old month away and a fade fades it out.
+        private void PaintAnimation(Graphics g)
+        {
+            using (Bitmap now = Picture())
+            {
+                g.DrawImageUnscaled(now, 0, 0);
+                bool back = AnimationInReverse && (AnimationEffect == enumAnimationEffect.Zoom || AnimationEffect == enumAnimationEffect.Fade);
+                Bitmap under = back ? now : oldPicture, over = back ? oldPicture : now;
+                float f = back ? 1 - AnimationProgress : AnimationProgress;
+                foreach (Rectangle a in AnimationAreas)
+                {
+                    Rectangle to = a;
+                    if (AnimationEffect == enumAnimationEffect.Vertical) to.Y += (int)(animationSign * (1 - f) * a.Height);
+                    if (AnimationEffect == enumAnimationEffect.Horizontal) to.X += (int)(animationSign * (1 - f) * a.Width);
+                    if (AnimationEffect == enumAnimationEffect.Zoom)
+                        to = new Rectangle(a.X + (int)(a.Width * (1 - f) / 2), a.Y + (int)(a.Height * (1 - f) / 2), (int)(a.Width * f), (int)(a.Height * f));
+                    GraphicsState state = g.Save();
+                    g.SetClip(a);
+                    g.DrawImage(under, a, a, GraphicsUnit.Pixel);
+                    using (var attributes = new ImageAttributes())
+                    {
+                        if (AnimationType == enumAnimationType.Opacity || AnimationEffect == enumAnimationEffect.Fade)
+                            attributes.SetColorMatrix(new ColorMatrix { Matrix33 = f });
+                        g.DrawImage(over, to, a.X, a.Y, a.Width, a.Height, GraphicsUnit.Pixel, attributes);
+                    }
+                    g.Restore(state);
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { StopAnimation(); animation.Dispose(); }
+            base.Dispose(disposing);
+        }
+
         // ---- painting ----
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Graphics g = e.Graphics;
+            if (oldPicture == null) Draw(e.Graphics);
+            else PaintAnimation(e.Graphics);
+            base.OnPaint(e);
+        }
+
+        private void Draw(Graphics g)
+        {
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             DateFill.Fill(g, ClientRectangle, BackColor, BackColorTo, FillType);
             for (int b = 0; b < BlockCount; b++) PaintBlock(g, b);
@@ -330,7 +425,6 @@ namespace Dbi.WinControl.Date
             TextRenderer.DrawText(g, today, Font, todayRect, TodayColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             if (BorderType != enumBorderType.None && BorderType != enumBorderType.NoBorder)
                 using (var pen = new Pen(BorderColor)) g.DrawRectangle(pen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
-            base.OnPaint(e);
         }
 
         private void PaintBlock(Graphics g, int b)

@@ -90,10 +90,11 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void MonthButtonsStepTheShownMonth()
+        public void MonthButtonsStepTheShownMonthAndSlideItIn()
         {
+            Named<RadioButton>("optVert").Checked = true;
             DateTime shown = Cal.ShowDate;
-            foreach (bool next in new[] { true, true, false })
+            foreach (bool next in new[] { false, true, true })
             {
                 var r = (Rectangle)typeof(dbiDate).GetMethod("ButtonRect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cal, new object[] { next });
                 var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
@@ -101,6 +102,14 @@ namespace Program.Tests
                 Ui.Raise(Cal, "OnMouseUp", e);
             }
             Assert.Equal(shown.AddMonths(1), Cal.ShowDate);
+
+            // From June, July rises from below over it (its title apart from June's), then is on top alone.
+            int july = -1;
+            for (int i = 0; i < 500 && (july = RowOf("pictureJuly")) < 0; i++) { System.Threading.Thread.Sleep(5); Application.DoEvents(); }
+            Assert.InRange(july, Cal.TitleHeight + 1, Cal.Height);
+            Assert.InRange(RowOf("pictureJune"), 1, Cal.TitleHeight);
+            for (int i = 0; i < 500 && RowOf("pictureJune") > 0; i++) { System.Threading.Thread.Sleep(5); Application.DoEvents(); }
+            Assert.InRange(RowOf("pictureJuly"), 1, Cal.TitleHeight);
         }
 
         [Fact]
