@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using dbicDateAnimation;
@@ -18,6 +19,18 @@ namespace Program.Tests
 
         public void Dispose() => form.Dispose();
 
+        // The month's picture colour, and the first row of the calendar drawn in it (-1: none).
+        private Color MonthColour(string picture) => ((Bitmap)Named<PictureBox>(picture).Image).GetPixel(27, 48);
+        private int RowOf(string picture)
+        {
+            using (var frame = new Bitmap(Cal.Width, Cal.Height))
+            {
+                Cal.DrawToBitmap(frame, new Rectangle(Point.Empty, frame.Size));
+                Color c = MonthColour(picture);
+                return Enumerable.Range(0, frame.Height).Where(y => frame.GetPixel(frame.Width * 3 / 4, y) == c).DefaultIfEmpty(-1).First();
+            }
+        }
+
         [Fact]
         public void LoadSetsHorizontalPixelAnimationAndTheMonthImages()
         {
@@ -27,6 +40,8 @@ namespace Program.Tests
             Assert.Equal(enumBackImageArea.Header, Cal.BackImageArea);
             Assert.Equal(enumBackImageLayout.Stretch, Cal.BackImageLayout);
             Assert.Same(Named<PictureBox>("pictureJune").Image, Cal.MonthImages.June);
+            Assert.Equal(255, MonthColour("pictureJune").A);
+            Assert.InRange(RowOf("pictureJune"), 1, Cal.TitleHeight);
         }
 
         [Fact]
@@ -75,10 +90,11 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void MonthButtonsStepTheShownMonth()
+        public void MonthButtonsStepTheShownMonthAndSlideItIn()
         {
+            Named<RadioButton>("optVert").Checked = true;
             DateTime shown = Cal.ShowDate;
-            foreach (bool next in new[] { true, true, false })
+            foreach (bool next in new[] { false, true, true })
             {
                 var r = (Rectangle)typeof(dbiDate).GetMethod("ButtonRect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Cal, new object[] { next });
                 var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
@@ -86,6 +102,14 @@ namespace Program.Tests
                 Ui.Raise(Cal, "OnMouseUp", e);
             }
             Assert.Equal(shown.AddMonths(1), Cal.ShowDate);
+
+            // From June, July rises from below over it (its title apart from June's), then is on top alone.
+            int july = -1;
+            for (int i = 0; i < 500 && (july = RowOf("pictureJuly")) < 0; i++) { System.Threading.Thread.Sleep(5); Application.DoEvents(); }
+            Assert.InRange(july, Cal.TitleHeight + 1, Cal.Height);
+            Assert.InRange(RowOf("pictureJune"), 1, Cal.TitleHeight);
+            for (int i = 0; i < 500 && RowOf("pictureJune") > 0; i++) { System.Threading.Thread.Sleep(5); Application.DoEvents(); }
+            Assert.InRange(RowOf("pictureJuly"), 1, Cal.TitleHeight);
         }
 
         [Fact]
