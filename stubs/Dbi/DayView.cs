@@ -404,7 +404,7 @@ namespace Dbi.WinControl.DayView
                 {
                     if (a.AllDayEvent)
                     {
-                        int h = (a.Font ?? Font).Height + 4;   // one line of its text, inset 2 above and below
+                        int h = TextRenderer.MeasureText("A", a.Font ?? Font).Height + 4;   // one line of its text, inset 2 above and below
                         v.Items.Add((a, new Rectangle(v.X(i) + 2, bounds.Y + HeaderHeight + 2 + allDay, v.ColumnWidth - 4, h), i));
                         allDay += h + 2;
                         continue;
@@ -452,7 +452,7 @@ namespace Dbi.WinControl.DayView
         private string AppointmentText(dbiAppointmentItem a)
         {
             var lines = new List<string>();
-            if (DisplayTime) lines.Add(a.Start.ToShortTimeString() + " - " + a.End.ToShortTimeString());
+            if (DisplayTime && !a.AllDayEvent) lines.Add(a.Start.ToShortTimeString() + " - " + a.End.ToShortTimeString());
             lines.Add(a.Text);
             if (DisplayContact) lines.Add(ItemName(Contacts.FirstOrDefault(c => !string.IsNullOrEmpty(a.ContactID) && c.EntryID == a.ContactID)));
             if (DisplayLocation) lines.Add(Locations.FirstOrDefault(l => !string.IsNullOrEmpty(a.LocationID) && l.EntryID == a.LocationID)?.Title ?? a.Location);
