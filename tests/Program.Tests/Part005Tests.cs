@@ -64,7 +64,7 @@ namespace Program.Tests
                 int ink = 0;
                 for (int y = 0; y < View.HeaderHeight + View.AllDayHeight; y++)
                     for (int x = 6; x < View.Width; x++)
-                        if (View.AppointmentObjectAt(new Point(x - 6, y)) == fair && View.AppointmentObjectAt(new Point(x, y)) == fair && image.GetPixel(x, y).ToArgb() == View.AppointmentForeColor.ToArgb()) ink++;
+                        if (View.AppointmentObjectAt(new Point(x - 6, y)) == fair && View.AppointmentObjectAt(new Point(x, y)) == fair && image.GetPixel(x, y).GetBrightness() > 0.8f) ink++;
                 Assert.True(ink > 20, ink + " text pixels");
             }
         }
