@@ -40,20 +40,7 @@ namespace Program.Tests
             if (release) Ui.Raise(slide, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
         }
 
-        private static int BluePixels(Control c) => Pixels(c, p => p.B > 200 && p.R < 60 && p.G < 60);
-
-        private static int Pixels(Control c, Func<Color, bool> match)
-        {
-            using (var bmp = new Bitmap(c.Width, c.Height))
-            {
-                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
-                int n = 0;
-                for (int x = 0; x < bmp.Width; x++)
-                    for (int y = 0; y < bmp.Height; y++)
-                        if (match(bmp.GetPixel(x, y))) n++;
-                return n;
-            }
-        }
+        private static int BluePixels(Control c) => Ui.Pixels(c, p => p.B > 200 && p.R < 60 && p.G < 60);
 
         [Fact]
         public void DraggingTheSliderMovesTheSpinnerAndBack()
@@ -118,9 +105,9 @@ namespace Program.Tests
             // The groove runs from the inner colour (white) to the To colour picked, once a fill is chosen.
             var dialog = (ColorDialog)Ui.Field(Ui.Field(form, "ucPage0"), "ColorDialogSlide");
             Ui.AnswerModal(() => Named<Button>("ButtonSlideInnerGradTo").PerformClick(), DialogResult.OK, d => dialog.Color = Color.Red);
-            Assert.NotEqual(0, Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
+            Assert.NotEqual(0, Ui.Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
             Named<ComboBox>("cboInnerFillType").SelectedIndex = 0;
-            Assert.Equal(0, Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
+            Assert.Equal(0, Ui.Pixels(Horz, p => p.R > 200 && p.G < 120 && p.B < 120));
         }
 
         [Fact]

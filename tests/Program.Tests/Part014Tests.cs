@@ -82,18 +82,7 @@ namespace Program.Tests
         {
             var masking = Ui.Find<dbiLabel>(form, "dbicLabelMasking");
             // The picture has white, blue and black bands; the mask colour's band is drawn see-through.
-            int Drawn(Color colour)
-            {
-                using (var bmp = new Bitmap(masking.Width, masking.Height))
-                {
-                    masking.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
-                    int n = 0;
-                    for (int x = 0; x < bmp.Width; x++)
-                        for (int y = 0; y < bmp.Height; y++)
-                            if (bmp.GetPixel(x, y).ToArgb() == colour.ToArgb()) n++;
-                    return n;
-                }
-            }
+            int Drawn(Color colour) => Ui.Pixels(masking, p => p.ToArgb() == colour.ToArgb());
             int black = Drawn(Color.Black), white = Drawn(Color.White);
             Assert.True(Drawn(Color.Blue) > 100);
             ((ComboBox)Named("cboMasking")).SelectedIndex = 0;

@@ -57,6 +57,20 @@ namespace Program.Tests
             return new Point(cell.X + cell.Width / 2, cell.Y + 8);
         }
 
+        // How many of the control's drawn pixels match.
+        public static int Pixels(Control c, Func<Color, bool> match)
+        {
+            using (var bmp = new Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                int n = 0;
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        if (match(bmp.GetPixel(x, y))) n++;
+                return n;
+            }
+        }
+
         // Presses the left button at `from` and lets go at `to`.
         public static void Drag(Control control, Point from, Point to)
         {
