@@ -47,6 +47,7 @@ namespace Program.Tests
             Assert.Equal(Ui.Day(4), added.End);
             Assert.Equal("Trip", added.Text);
             Assert.Equal(2, added.Image);
+            Assert.NotEqual(0, Ui.Pixels(Month, c => c.ToArgb() == Color.FromArgb(50, 205, 50).ToArgb()));
             Assert.Equal(Ui.Day(5), Month.Date);
             Assert.Empty(Month.SelectedDates);
         }
