@@ -68,7 +68,8 @@ namespace Program.Tests
             }
         }
 
-        // Its picture is blank white and its mask colour white: painted over red, red shows through.
+        // Its picture is a blue box in a white margin and its mask colour white: painted over red,
+        // red shows through the margin and the box stays blue.
         [Fact]
         public void SingleImageButtonDrawsItsMaskColourTransparent()
         {
@@ -80,6 +81,7 @@ namespace Program.Tests
                 g.Clear(Color.Red);
                 Call(b, "OnPaint", new PaintEventArgs(g, b.ClientRectangle));
                 Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(12, 12).ToArgb());
+                Assert.Equal(Color.FromArgb(70, 130, 180).ToArgb(), bmp.GetPixel(20, 20).ToArgb());
                 form.Close();
             }
         }
