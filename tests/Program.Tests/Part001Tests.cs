@@ -55,11 +55,7 @@ namespace Program.Tests
 
         private Color PixelAt(Point p)
         {
-            using (var image = new Bitmap(View.Width, View.Height))
-            {
-                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
-                return image.GetPixel(p.X, p.Y);
-            }
+            using (var image = Ui.Picture(View)) return image.GetPixel(p.X, p.Y);
         }
 
         [Fact]

@@ -58,9 +58,8 @@ namespace Program.Tests
             Assert.Equal(new[] { "Smith, Robert", "Carson, Jennifer", "Stanford, Mary" }, View.Contacts.Select(c => c.Title));
             // The all-day bar is tall enough to show a line of its text.
             var fair = Item("Trade fair");
-            using (var image = new Bitmap(View.Width, View.Height))
+            using (var image = Ui.Picture(View))
             {
-                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
                 int ink = 0;
                 for (int y = 0; y < View.HeaderHeight + View.AllDayHeight; y++)
                     for (int x = 6; x < View.Width; x++)

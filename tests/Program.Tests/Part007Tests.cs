@@ -19,18 +19,7 @@ namespace Program.Tests
         {
             Ui.Find<RadioButton>(form, radio).PerformClick();
             Application.DoEvents();
-            var bmp = new Bitmap(Digit.Width, Digit.Height);
-            Digit.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
-            return bmp;
-        }
-
-        private static int Count(Bitmap bmp, Func<Color, bool> match)
-        {
-            int n = 0;
-            for (int x = 0; x < bmp.Width; x++)
-                for (int y = 0; y < bmp.Height; y++)
-                    if (match(bmp.GetPixel(x, y))) n++;
-            return n;
+            return Ui.Picture(Digit);
         }
 
         private static bool Blue(Color c) => c.B > 200 && c.R < 60 && c.G < 60;
@@ -41,8 +30,8 @@ namespace Program.Tests
         {
             using (var bmp = Pick("rbUserDrawnCharacters"))
             {
-                Assert.True(Count(bmp, Blue) > bmp.Width * bmp.Height / 2);
-                Assert.True(Count(bmp, c => c.R > 200 && c.G > 200 && c.B > 200) > 0);
+                Assert.True(Ui.Pixels(bmp, Blue) > bmp.Width * bmp.Height / 2);
+                Assert.True(Ui.Pixels(bmp, c => c.R > 200 && c.G > 200 && c.B > 200) > 0);
             }
         }
 
@@ -51,8 +40,8 @@ namespace Program.Tests
         {
             using (var bmp = Pick("rbUserDrawnLineSegments"))
             {
-                Assert.True(Count(bmp, Blue) > 200);
-                Assert.True(Count(bmp, Dark) < 100); // only the colon dots stay in the fore colour
+                Assert.True(Ui.Pixels(bmp, Blue) > 200);
+                Assert.True(Ui.Pixels(bmp, Dark) < 100); // only the colon dots stay in the fore colour
             }
         }
 
@@ -65,9 +54,9 @@ namespace Program.Tests
                 for (int x = 0; x < bmp.Width / 2; x++)
                     for (int y = 0; y < bmp.Height; y++)
                         if (Blue(bmp.GetPixel(x, y))) blueLeft++;
-                Assert.True(blueLeft > 10);                 // first colon's two rings
-                Assert.True(Count(bmp, Blue) > blueLeft);  // and the second colon's
-                Assert.True(Count(bmp, Dark) > 200);        // digits still drawn by the control
+                Assert.True(blueLeft > 10);                     // first colon's two rings
+                Assert.True(Ui.Pixels(bmp, Blue) > blueLeft);   // and the second colon's
+                Assert.True(Ui.Pixels(bmp, Dark) > 200);        // digits still drawn by the control
             }
         }
     }

@@ -57,9 +57,8 @@ namespace Program.Tests
             Named<TextBox>("textBox1").Text = new string('M', 40);
             int RightEdgeInkHeight()
             {
-                using (var bmp = new Bitmap(Label1.Width, Label1.Height))
+                using (var bmp = Ui.Picture(Label1))
                 {
-                    Label1.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
                     int top = bmp.Height, bottom = -1;
                     for (int y = 2; y < bmp.Height - 2; y++)
                         for (int x = bmp.Width - 12; x < bmp.Width - 2; x++)

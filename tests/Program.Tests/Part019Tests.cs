@@ -80,11 +80,7 @@ pages = dialog.Controls.OfType<PictureBox>().Count());
         [Fact]
         public void CreateImageWritesTheFileInTheChosenTypeAndSize()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "cal019-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string old = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = dir;
-            try
+            Ui.InNewFolder(dir =>
             {
                 Named<ComboBox>("ComboBoxImageType").SelectedItem = enumImageType.Jpeg;
                 Named<RadioButton>("RadioButtonFixedSizeImage").Checked = true;
@@ -101,8 +97,7 @@ pages = dialog.Controls.OfType<PictureBox>().Count());
                 CreateImage();
                 using (var img = Image.FromFile(Path.Combine(dir, "dbicCalendarImage.Bmp")))
                     Assert.Equal(Calendar.Size, img.Size);
-            }
-            finally { Environment.CurrentDirectory = old; Directory.Delete(dir, true); }
+            });
         }
 
         [Fact]

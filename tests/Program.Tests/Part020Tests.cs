@@ -20,11 +20,7 @@ namespace Program.Tests
         // The colour of the time column a few pixels below its top.
         private Color TimeColumnPixel()
         {
-            using (var image = new Bitmap(View.Width, View.Height))
-            {
-                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
-                return image.GetPixel(10, View.HeaderHeight + View.AllDayHeight + 12);
-            }
+            using (var image = Ui.Picture(View)) return image.GetPixel(10, View.HeaderHeight + View.AllDayHeight + 12);
         }
 
         [Fact]

@@ -23,9 +23,8 @@ namespace Program.Tests
         private Color MonthColour(string picture) => ((Bitmap)Named<PictureBox>(picture).Image).GetPixel(27, 48);
         private int RowOf(string picture)
         {
-            using (var frame = new Bitmap(Cal.Width, Cal.Height))
+            using (var frame = Ui.Picture(Cal))
             {
-                Cal.DrawToBitmap(frame, new Rectangle(Point.Empty, frame.Size));
                 Color c = MonthColour(picture);
                 return Enumerable.Range(0, frame.Height).Where(y => frame.GetPixel(frame.Width * 3 / 4, y) == c).DefaultIfEmpty(-1).First();
             }

@@ -63,11 +63,7 @@ namespace Program.Tests
         [Fact]
         public void CreateImageWritesTheFileInTheChosenTypeAndSize()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "dayview-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            string current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = folder;
-            try
+            Ui.InNewFolder(folder =>
             {
                 Named<ComboBox>("ComboBoxImageType").SelectedItem = enumImageType.Gif;
                 Named<RadioButton>("RadioButtonFixedSizeImage").Checked = true;
@@ -90,8 +86,7 @@ namespace Program.Tests
                 CreateImage();
                 using (var image = Image.FromFile(Path.Combine(folder, "dbicDayViewImage.Bmp")))
                     Assert.True(image.Height > View.Height);
-            }
-            finally { Environment.CurrentDirectory = current; }
+            });
         }
 
         [Fact]

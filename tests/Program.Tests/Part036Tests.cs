@@ -23,11 +23,7 @@ namespace Program.Tests
         {
             var contact = View.Contacts.Single(c => c.EntryID == contactID);
             Point p = DayViewUi.Find(View, q => View.DateTimeAt(q) == DateTime.Today.AddHours(12) && View.ContactObjectAt(q) == contact && View.AppointmentObjectAt(q) == null, 2);
-            using (var image = new Bitmap(View.Width, View.Height))
-            {
-                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
-                return image.GetPixel(p.X, p.Y);
-            }
+            using (var image = Ui.Picture(View)) return image.GetPixel(p.X, p.Y);
         }
 
         [Fact]
@@ -41,9 +37,8 @@ namespace Program.Tests
             // Each column's header names its contact, so two headers of the same date differ.
             int Left(string id) => Enumerable.Range(0, View.Width).First(x => View.ContactObjectAt(new Point(x, View.Height / 2)) == View.Contacts.Single(c => c.EntryID == id));
             int smith = Left("SMITH 1"), carson = Left("CARSON 1"), differ = 0;
-            using (var image = new Bitmap(View.Width, View.Height))
+            using (var image = Ui.Picture(View))
             {
-                View.DrawToBitmap(image, new Rectangle(Point.Empty, View.Size));
                 for (int x = 0; x < carson - smith; x++)
                     for (int y = 0; y < View.HeaderHeight; y++)
                         if (image.GetPixel(smith + x, y) != image.GetPixel(carson + x, y)) differ++;

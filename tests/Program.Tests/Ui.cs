@@ -57,18 +57,39 @@ namespace Program.Tests
             return new Point(cell.X + cell.Width / 2, cell.Y + 8);
         }
 
+        // What the control draws, in a bitmap of its size.
+        public static Bitmap Picture(Control c)
+        {
+            var bmp = new Bitmap(c.Width, c.Height);
+            c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+            return bmp;
+        }
+
         // How many of the control's drawn pixels match.
         public static int Pixels(Control c, Func<Color, bool> match)
         {
-            using (var bmp = new Bitmap(c.Width, c.Height))
-            {
-                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
-                int n = 0;
-                for (int x = 0; x < bmp.Width; x++)
-                    for (int y = 0; y < bmp.Height; y++)
-                        if (match(bmp.GetPixel(x, y))) n++;
-                return n;
-            }
+            using (var bmp = Picture(c)) return Pixels(bmp, match);
+        }
+
+        // How many of the bitmap's pixels match.
+        public static int Pixels(Bitmap bmp, Func<Color, bool> match)
+        {
+            int n = 0;
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                    if (match(bmp.GetPixel(x, y))) n++;
+            return n;
+        }
+
+        // Runs `body` in a new empty folder as the current directory, then removes the folder.
+        public static void InNewFolder(Action<string> body)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "part-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string old = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try { body(dir); }
+            finally { Environment.CurrentDirectory = old; Directory.Delete(dir, true); }
         }
 
         // Presses the left button at `from` and lets go at `to`.
