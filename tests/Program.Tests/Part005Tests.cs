@@ -36,8 +36,8 @@ namespace Program.Tests
         private static DataRow Row(dbiAppointmentItem a) => (DataRow)a.Tag;
         private ToolStripItem Menu(string name) => ((ContextMenuStrip)Ui.Field(form, "appointmentContextMenuStrip")).Items[name];
 
-        // Answers the appointment dialog that `open` shows: sets its text, then saves.
-        private static void SaveDialog(Action open, string text)
+        // Answers the appointment dialog that `open` shows (005's, which 011 shares): sets its text, then saves.
+        internal static void SaveDialog(Action open, string text)
             => Ui.AnswerModal(open, DialogResult.OK, d =>
             {
                 ((TextBox)Ui.Field(d, "TextBoxText")).Text = text;

@@ -40,13 +40,6 @@ namespace Program.Tests
             CalendarUi.Click(Calendar, p, MouseButtons.Right);
         }
 
-        // Runs a menu item that opens the appointment dialog, types the text and saves.
-        private void Save(ToolStripItem item, string text) => Ui.AnswerModal(item.PerformClick, DialogResult.OK, d =>
-        {
-            ((TextBox)Ui.Field(d, "TextBoxText")).Text = text;
-            ((Button)d.AcceptButton).PerformClick();
-        });
-
         [Fact]
         public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowdbiControlProperties");
 
@@ -67,7 +60,7 @@ namespace Program.Tests
             Assert.True(Menu.Visible);
             Assert.True(Item("NewToolStripMenuItem").Available && !Item("DeleteToolStripMenuItem").Available);
             Menu.Close();
-            Save(Item("NewToolStripMenuItem"), "Dentist");
+            Part005Tests.SaveDialog(Item("NewToolStripMenuItem").PerformClick, "Dentist");
             var added = Calendar.Appointments.Last();
             Assert.Equal(("Dentist", day.AddHours(8)), (added.Text, added.Start));
             Assert.Equal("Dentist", ((DataRow)added.Tag)["AppointmentText"]);
@@ -79,11 +72,7 @@ namespace Program.Tests
         {
             var item = Calendar.Appointments[2];
             var p = CalendarUi.Spot(Calendar, CalendarUi.Bar, item.Start);
-            Ui.AnswerModal(() => Ui.Raise(Calendar, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0)), DialogResult.OK, d =>
-            {
-                ((TextBox)Ui.Field(d, "TextBoxText")).Text = "Moved";
-                ((Button)d.AcceptButton).PerformClick();
-            });
+            Part005Tests.SaveDialog(() => Ui.Raise(Calendar, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0)), "Moved");
             Assert.Equal("Moved", item.Text);
             Assert.Equal("Moved", ((DataRow)item.Tag)["AppointmentText"]);
         }
@@ -105,7 +94,7 @@ namespace Program.Tests
         {
             RightClick(CalendarUi.Spot(Calendar, CalendarUi.Cell, Calendar.DateStart.AddDays(1)));
             Menu.Close();
-            Save(Item("NewToolStripMenuItem"), "Written back");
+            Part005Tests.SaveDialog(Item("NewToolStripMenuItem").PerformClick, "Written back");
             form.Close();
             var saved = new DataSet();
             saved.ReadXml(Data);
