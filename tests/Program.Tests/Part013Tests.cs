@@ -22,7 +22,7 @@ namespace Program.Tests
             Assert.Equal(12, Gauge.Gauges.Count);
             var drawn = new Dictionary<int, (string Text, Color Color)>();
             Gauge.UserDrawnText += (s, e) => { if ((string)e.Gauge.Tag == "Gauge1") drawn[e.Value] = (e.Text, e.ForeColor); };
-            using (var bmp = new Bitmap(Gauge.Width, Gauge.Height)) Gauge.DrawToBitmap(bmp, Gauge.ClientRectangle);
+            Ui.Picture(Gauge).Dispose();
             Assert.Equal(("End", Color.FromArgb(0, 0, 128)), drawn[100]);
             Assert.Equal(("40", Color.FromArgb(0, 0, 255)), drawn[40]);
             Assert.Equal(("20", Color.FromArgb(128, 0, 0)), drawn[20]);

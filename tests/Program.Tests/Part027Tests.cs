@@ -28,10 +28,9 @@ namespace Program.Tests
 
         private static string Picture(Control c)
         {
-            using (var bmp = new System.Drawing.Bitmap(c.Width, c.Height))
+            using (var bmp = Ui.Picture(c))
             using (var png = new System.IO.MemoryStream())
             {
-                c.DrawToBitmap(bmp, c.ClientRectangle);
                 bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
                 return Convert.ToBase64String(png.ToArray());
             }
