@@ -88,7 +88,7 @@ namespace Program.Tests
         private void PressButton(string rect, int dy)
         {
             var r = (Rectangle)typeof(dbiDropDate).GetProperty(rect, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(GetDate);
-            Ui.Raise(GetDate, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2 + dy, 0));
+            Ui.Raise(GetDate, "OnMouseDown", Ui.At(r.X + r.Width / 2, r.Y + r.Height / 2 + dy));
         }
 
         [Fact]
@@ -104,7 +104,7 @@ namespace Program.Tests
             DateTime first = new DateTime(cal.ShowDate.Year, cal.ShowDate.Month, 1);
             var day = (Rectangle)typeof(Dbi.WinControl.Date.dbiDate).GetMethod("DayRect", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(cal, new object[] { 0, (int)first.DayOfWeek + 9 });
-            var e = new MouseEventArgs(MouseButtons.Left, 1, day.X + day.Width / 2, day.Y + day.Height / 2, 0);
+            var e = Ui.At(day.X + day.Width / 2, day.Y + day.Height / 2);
             Ui.Raise(cal, "OnMouseDown", e);
             Ui.Raise(cal, "OnMouseUp", e);
             Assert.Equal(first.AddDays(9), GetDate.Date);
