@@ -1026,7 +1026,7 @@ namespace dbicDayViewUserDrawn
 
 								//note body is also gradiented
 								System.Drawing.Drawing2D.LinearGradientBrush noteBodyBrush = new System.Drawing.Drawing2D.LinearGradientBrush (
-									new Rectangle(e.Rect.X+iX, e.Rect.Y+NoteHeaderHeight, e.Rect.Width, e.Rect.Height-NoteHeaderHeight), 
+									new Rectangle(e.Rect.X+iX, e.Rect.Y+NoteHeaderHeight, e.Rect.Width, Math.Max(1, e.Rect.Height-NoteHeaderHeight)), 
 								    curStickyN.BodyColorFrom, curStickyN.BodyColorTo, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 
 								//note header is a simple 2 section gradient too 
