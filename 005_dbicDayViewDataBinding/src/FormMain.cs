@@ -26,9 +26,9 @@ public partial class FormMain : Form
         // Everything below depends on the dataset loading here. It runs on the first draw, not in
         // the constructor.
         xmlFilePath = Application.StartupPath + "\\dbicDayViewDataBindingDB.xml";
+        calendarDemoDB = new CalendarDemo();
         if (File.Exists(xmlFilePath))
-            calendarDemoDB = new CalendarDemo();
-        calendarDemoDB.ReadXml(xmlFilePath);
+            calendarDemoDB.ReadXml(xmlFilePath);
         MakeAppointmentsCurrent();
         // Starts the week on Monday and makes the end date six days later, so seven days are
         // covered with five columns visible at a time.
@@ -280,6 +280,8 @@ public partial class FormMain : Form
         // Move the appointments forward by whole weeks so they fall around the current date
         DateTime dtDbinitdate;
         TimeSpan span;
+        if (calendarDemoDB.System.Rows.Count == 0)
+            return;
         dtDbinitdate = (DateTime)calendarDemoDB.System.Rows[0]["DataBaseDate"];
         span = DateTime.Today.Date - dtDbinitdate.Date;
         // Spans of six days or less leave the data alone, because whole-week rounding would move

@@ -69,6 +69,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StartsEmptyWithoutTheDataFile()
+        {
+            File.Delete(dataFile);
+            using (var empty = Ui.Show(new FormMain()))
+                Assert.Empty(Ui.Find<dbiDayView>(empty, "dbicDayView1").Appointments);
+        }
+
+        [Fact]
         public void DraggingAnAppointmentWritesItsRow()
         {
             var meeting = Item("Team meeting");
