@@ -21,8 +21,8 @@ namespace dbicListSearchSort
         {
             // Set path to the test data and load data from XML
             xmlFilePath = Application.StartupPath + "\\dbicListSearchSortDB.xml";
-            // Without the file the list stays empty, and the indexing of Items[0] below then
-            // fails.
+            // Without the file the list stays empty, so Items[0] below is only used when rows
+            // exist.
             if (File.Exists(xmlFilePath)) searchSortDB.ReadXml(xmlFilePath);
 
             // Load data into the list
@@ -34,10 +34,10 @@ namespace dbicListSearchSort
 
             // Starts sorted by date, matching the first entry selected below.
             dbicListSearchSort.Sort(2);
-            dbicListSearchSort.Items[0].Selected = true;
+            if (dbicListSearchSort.Items.Count > 0) dbicListSearchSort.Items[0].Selected = true;
 
             // Ensure visibility
-            dbicListSearchSort.ScrollToNode(dbicListSearchSort.Items[0]);
+            if (dbicListSearchSort.Items.Count > 0) dbicListSearchSort.ScrollToNode(dbicListSearchSort.Items[0]);
 
             // Select list as control
             dbicListSearchSort.Select();
