@@ -569,7 +569,7 @@ namespace CalendarReporting
 						appt = new dbiAppointmentItem(appointmentStart.AddHours(3), appointmentStart.AddHours(8), "Acme Co. Integration");
 						break;
 					case 2:
-						appt = new dbiAppointmentItem(appointmentStart.AddHours(5), appointmentStart.AddHours(3), "Year End Forecast");
+						appt = new dbiAppointmentItem(appointmentStart.AddHours(3), appointmentStart.AddHours(5), "Year End Forecast");
 						break;
 					default:
 						appt = new dbiAppointmentItem(appointmentStart, appointmentEnd, "3rd Quarter Projections");

@@ -28,6 +28,7 @@ namespace Program.Tests
             Assert.Equal(Calendar.DateStart, Calendar.PrintDateStart);
             Assert.Equal(Calendar.DateEnd, Calendar.PrintDateEnd);
             Assert.Equal(10, Calendar.Appointments.Count);
+            Assert.All(Calendar.Appointments, a => Assert.True(a.End > a.Start, a.Text));
         }
 
         [Fact]
