@@ -32,12 +32,14 @@ namespace DateGeneralDemo
             ComboBoxTodayStyle.DataSource = Enum.GetValues(typeof(enumTodayFormat));
             ComboBoxTodayStyle.SelectedItem = enumTodayFormat.Bullet;
 
+            enumFillType initialFillType = dbicDate1.FillType;
             ComboBoxFillType.DataSource = Enum.GetValues(typeof(enumFillType));
             // Seeds the selection from the calendar's current fill type instead of a fixed value.
-            ComboBoxFillType.SelectedItem = dbicDate1.FillType;
+            ComboBoxFillType.SelectedItem = initialFillType;
 
+            enumBorderType initialDateBorder = dbicDate1.DateBorder;
             ComboBoxDateBorder.DataSource = Enum.GetValues(typeof(enumBorderType));
-            ComboBoxDateBorder.SelectedItem = dbicDate1.DateBorder;
+            ComboBoxDateBorder.SelectedItem = initialDateBorder;
 
             ComboBoxWeekNumbers.DataSource = Enum.GetValues(typeof(Dbi.WinControl.Date.enumWeekNumbersPosition));
             ComboBoxWeekNumbers.SelectedItem = Dbi.WinControl.Date.enumWeekNumbersPosition.None;

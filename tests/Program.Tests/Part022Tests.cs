@@ -34,6 +34,8 @@ namespace Program.Tests
             Assert.Equal(Cal.BackColorTo, Named<Panel>("PanelBackColorTo").BackColor);
             Assert.Equal(enumBorderType.CharcoalLite, Cal.BorderType);
             Assert.Equal(enumTodayFormat.Bullet, Cal.TodayFormat);
+            // Binding the fill type and date border combos keeps the control's own values.
+            using (var own = new dbiDate()) Assert.Equal((own.FillType, own.DateBorder), (Cal.FillType, Cal.DateBorder));
             Assert.Equal(DateTime.Today, Cal.Date);
             Assert.False(Named<ComboBox>("ComboBoxWeekRule").Enabled);
         }
