@@ -90,15 +90,18 @@ namespace quavaLio
                     nodeItem.Items.Add(childNodeItem);
                 }
             }
-            // This assumes at least one company, and that the first company has at least one
-            // contact. An empty data file would make both indexes throw.
-            this.dbicListContacts.Items[0].Expand();
-            this.dbicListContacts.Items[0].Items[0].Selected = true;
-            // Calling the click handler directly loads the first contact's records at startup,
-            // just as a real click would.
-            NodeClickEventArgs z = new NodeClickEventArgs();
-            z.NodeItem = this.dbicListContacts.Items[0].Items[0];
-            dbicListContacts_NodeClick(dbicListContacts, z);
+            // The first company is expanded and its first contact selected only when both exist,
+            // so an empty data file leaves the tree as it is.
+            if (this.dbicListContacts.Items.Count > 0 && this.dbicListContacts.Items[0].Items.Count > 0)
+            {
+                this.dbicListContacts.Items[0].Expand();
+                this.dbicListContacts.Items[0].Items[0].Selected = true;
+                // Calling the click handler directly loads the first contact's records at startup,
+                // just as a real click would.
+                NodeClickEventArgs z = new NodeClickEventArgs();
+                z.NodeItem = this.dbicListContacts.Items[0].Items[0];
+                dbicListContacts_NodeClick(dbicListContacts, z);
+            }
         }
         private void dbicListDetails_FirstDraw(object sender, EventArgs e)
         {

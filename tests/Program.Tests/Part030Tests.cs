@@ -59,6 +59,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StartsEmptyWithoutTheDataFile()
+        {
+            // The part looks in the runner's folder, which holds no data file.
+            using (var empty = Ui.Show(new Form1()))
+                Assert.Empty(Ui.Find<dbiList>(empty, "dbicListContacts").Items);
+        }
+
+        [Fact]
         public void EditedSubjectAndTypeGoToTheRow()
         {
             ShowBrooks();
