@@ -88,10 +88,10 @@ namespace DayViewReporting
             // after one round.
             if (DateTimePickerTimeEnd.Value <= DateTimePickerTimeStart.Value)
             {
-                // The end is only pushed forward while it is before 23:00, so that adding an hour
+                // The end is only pushed forward while the start is before 23:00, so that adding an hour
                 // stays on the same day. For example, start 6:00 PM with end 6:00 PM gives an end
                 // of 7:00 PM. From 23:00 on, the start is pulled back instead.
-                if (DateTimePickerTimeEnd.Value.TimeOfDay.TotalHours < 23)
+                if (DateTimePickerTimeStart.Value.TimeOfDay.TotalHours < 23)
                 {
                     DateTimePickerTimeEnd.Value = DateTimePickerTimeStart.Value.AddHours(1);
                 }
@@ -107,9 +107,9 @@ namespace DayViewReporting
         {
             if (DateTimePickerTimeEnd.Value <= DateTimePickerTimeStart.Value)
             {
-                // This mirrors the start handler. The start is pulled back one hour only when it
-                // is after 1:00 AM, which keeps it from moving to the previous day.
-                if (DateTimePickerTimeStart.Value.TimeOfDay.TotalHours > 1)
+                // This mirrors the start handler. The start is pulled back one hour only when the end
+                // is at or after 1:00 AM, which keeps it from moving to the previous day.
+                if (DateTimePickerTimeEnd.Value.TimeOfDay.TotalHours >= 1)
                 {
                     DateTimePickerTimeStart.Value = DateTimePickerTimeEnd.Value.AddHours(-1);
                 }

@@ -34,12 +34,19 @@ namespace Program.Tests
         {
             var start = Named<DateTimePicker>("DateTimePickerTimeStart");
             var end = Named<DateTimePicker>("DateTimePickerTimeEnd");
+            (double, double) Hours() => (start.Value.TimeOfDay.TotalHours, end.Value.TimeOfDay.TotalHours);
             start.Value = start.Value.Date.AddHours(19);
             Assert.Equal(start.Value.AddHours(1), end.Value);
+            // A start from 23:00 on can't push the end into the next day.
+            Ui.AnswerModal(() => start.Value = start.Value.Date.AddHours(23.5), DialogResult.OK);
+            Assert.Equal((19.0, 20.0), Hours());
 
             end.Value = end.Value.Date.AddHours(23.5);
             Ui.AnswerModal(() => start.Value = start.Value.Date.AddHours(23.75), DialogResult.OK);
             Assert.Equal(end.Value.AddHours(-1), start.Value);
+            // Nor an end before 1:00 pull the start into the day before.
+            Ui.AnswerModal(() => end.Value = end.Value.Date.AddHours(0.5), DialogResult.OK);
+            Assert.Equal((22.5, 23.5), Hours());
         }
 
         [Fact]
