@@ -98,9 +98,10 @@ namespace dbicListEditNavigation {
                 else objActiveNode = objNode.NextVisibleNode();
 
                 // move the edit to the same column of the previous or next visible node
-                if (objActiveNode != null && objColumn != null)
+                if (objActiveNode != null && objColumn != null) {
                     objActiveNode.Selected = true;
-                dbicList1.EditCell(objActiveNode, objColumn);
+                    dbicList1.EditCell(objActiveNode, objColumn);
+                }
             }
         }
 
