@@ -232,6 +232,8 @@ public class FormMain : Form
 
     // Update database date if needed
     // using 1st row we just read, get the DatabaseDate and Calculate month difference from Today
+    if (calendarDemoDB.System.Rows.Count == 0)
+      return;
     dbDate = (DateTime)calendarDemoDB.System.Rows[0]["DataBaseDate"];
     // Today is compared to the stored date by calendar day, and the appointments are shifted by
     // whole months. Example: stored 2014-09-15 and today 2025-03-02 gives (2025-2014)*12 + (3-9) =

@@ -41,6 +41,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StartsEmptyWithoutTheDataFile()
+        {
+            File.Delete(Data);
+            using (var empty = Ui.Show(new dbicCalendarDataBinding.FormMain()))
+                Assert.Empty(Ui.Find<dbiCalendar>(empty, "DbiCalendar1").Appointments);
+        }
+
+        [Fact]
         public void LinksAndCloseWork() => Ui.LinksAndClose(form, Calendar, "LinkLabelShowdbiControlProperties");
 
         [Fact]
