@@ -59,8 +59,8 @@ namespace Program.Tests
 
             Named<Button>("ButtonResetAppearance").PerformClick();
             Assert.Equal(original, View.TimeBackColor);
-            Assert.Equal(enumFillType.None, View.TimeFillType);
-            Assert.Equal(enumBorderType.Default, View.TimeBorder);
+            Assert.Equal(enumFillType.Solid, View.TimeFillType);
+            Assert.Equal(enumBorderType.NoBorder, View.TimeBorder);
             Assert.Equal(enumTimeBorderStyle.OnlyRight, View.TimeBorderStyle);
             Assert.Equal(52, View.TimeWidth);
         }

@@ -927,10 +927,14 @@ namespace DayViewTimeLine
         {
 
             //Set the data sources that will populate the Time Border and Time Fill Type lists.
+            enumBorderType initialTimeBorder = dbicDayView1.TimeBorder;
             ComboBoxTimeBorder.DataSource = System.Enum.GetValues(typeof(enumBorderType));
+            ComboBoxTimeBorder.SelectedItem = initialTimeBorder;
             // Both lists must be bound before FirstDraw, because that handler selects items by
             // enum value and records them for Reset.
+            enumFillType initialTimeFillType = dbicDayView1.TimeFillType;
             ComboBoxTimeFillType.DataSource = System.Enum.GetValues(typeof(enumFillType));
+            ComboBoxTimeFillType.SelectedItem = initialTimeFillType;
 
         }
         #endregion
