@@ -26,7 +26,9 @@ namespace CalendarGeneralDemo
             ComboBoxControlStyle.DataSource = Enum.GetValues(typeof(enumControlStyle));
 
             // Set Appointment Detail combo box
+            AppointmentDetail initialAppointmentDetail = dbicCalendar1.AppointmentDetail;
             ComboBoxAppointmentDetail.DataSource = Enum.GetValues(typeof(AppointmentDetail));
+            ComboBoxAppointmentDetail.SelectedItem = initialAppointmentDetail;
 
             // Set up select mode combo box
             ComboBoxSelectMode.DataSource = Enum.GetValues(typeof(enumSelectedMode));
