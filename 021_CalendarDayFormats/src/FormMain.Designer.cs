@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dbi;
 using Dbi.WinControl.Calendar;
-using Select = Dbi.WinControl.Calendar.dbiCalendar;
 
 namespace CalendarDayFormats
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Dbi;
 using Dbi.WinControl.Calendar;
-using Select = Dbi.WinControl.Calendar.dbiCalendar;
 using System.ComponentModel;
 using System.Drawing;
 using System.Diagnostics;
