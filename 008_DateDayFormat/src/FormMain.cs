@@ -82,7 +82,7 @@ namespace DateDayFormat
 		{
 
 			// check to see if note max has been exceeded
-			if ((decimal)dbicDate1.SelectedDates.Count > NumericUpDownMaxSelected.Value)
+			if (dbicDate1.SelectedDates.Count > NumericUpDownMaxSelected.Value)
 			{
 				MessageBox.Show("Maximum selected dates reached.", "dbicDate Warning Maximum Selected Dates", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				// Trimming is deferred to the timer rather than done inside DateSelected, so the
@@ -315,7 +315,7 @@ namespace DateDayFormat
 			nLstSelectedDates = dbicDate1.SelectedDates;
 
 			// remove date clicked or last selected!
-			if ((decimal)dbicDate1.SelectedDates.Count == NumericUpDownMaxSelected.Value + decimal.One)
+			if (dbicDate1.SelectedDates.Count == NumericUpDownMaxSelected.Value + decimal.One)
 			{
 				DateTime tmpDT;
 
@@ -340,7 +340,7 @@ namespace DateDayFormat
 				{
 					DateTime tmpDT = nLstSelectedDates[0];
 
-					while ((decimal)nLstSelectedDates.Count > NumericUpDownMaxSelected.Value)
+					while (nLstSelectedDates.Count > NumericUpDownMaxSelected.Value)
 					{
 						nLstSelectedDates.Remove(tmpDT);
 						tmpDT = nLstSelectedDates[0];
@@ -464,9 +464,9 @@ namespace DateDayFormat
 
 		{
 			ListBoxSelectedDates.Items.Clear();
-			foreach (DateTime strDate in dbicDate1.SelectedDates)
+			foreach (DateTime date in dbicDate1.SelectedDates)
 			{
-				ListBoxSelectedDates.Items.Add(strDate.ToLongDateString());
+				ListBoxSelectedDates.Items.Add(date.ToLongDateString());
 			}
 		}
 
