@@ -145,9 +145,9 @@ public partial class FormMain : Form
         // The column numbers begin at 1, so column 1 maps to the view's first date. The start and
         // end values are minute offsets from midnight, for example 540 gives 9:00.
         EditForm.DateTimePickerStartDate.Value = dbicDayView1.Date.AddDays(selectedTimeColumn - 1).Date;
-        EditForm.DateTimePickerStartTime.Value = EditForm.DateTimePickerStartDate.Value.AddMinutes((double)selectedTimeStart);
+        EditForm.DateTimePickerStartTime.Value = EditForm.DateTimePickerStartDate.Value.AddMinutes(selectedTimeStart);
         EditForm.DateTimePickerEndDate.Value = EditForm.DateTimePickerStartDate.Value;
-        EditForm.DateTimePickerEndTime.Value = EditForm.DateTimePickerEndDate.Value.AddMinutes((double)selectedTimeEnd);
+        EditForm.DateTimePickerEndTime.Value = EditForm.DateTimePickerEndDate.Value.AddMinutes(selectedTimeEnd);
         EditForm.ComboBoxContact.DataSource = dbicDayView1.Contacts;
         EditForm.ComboBoxContact.ValueMember = nameof(dbiContactItem.RecordID);
         EditForm.ComboBoxContact.DisplayMember = nameof(dbiContactItem.Title);
@@ -162,8 +162,7 @@ public partial class FormMain : Form
         // nothing is added.
         if (EditForm.Tag != null)
         {
-            var item = (dbiAppointmentItem)EditForm.Tag;
-            dbicDayView1.Appointments.Add(item);
+            dbicDayView1.Appointments.Add((dbiAppointmentItem)EditForm.Tag);
         }
         EditForm = null;
         dbicDayView1.SelectTime(-1, -1, -1);
