@@ -124,26 +124,26 @@ namespace dbicDayViewHitTest
             dbiAppointmentItem A1, A2, A3, A4;
             // A1 has the same times as CA1 but different contact and task IDs. This lets the demo
             // show an appointment and an area at one point.
-            A1 = new dbiAppointmentItem(DateTime.Today.AddHours(1), DateTime.Today.AddHours(4), Convert.ToString("Appointment 1"));
+            A1 = new dbiAppointmentItem(DateTime.Today.AddHours(1), DateTime.Today.AddHours(4), "Appointment 1");
             A1.ContactID = Contact2.EntryID;
             A1.LocationID = Location2.EntryID;
             A1.TaskID = Task2.EntryID;
             dbicDayView1.Appointments.Add(A1);
 
-            A2 = new dbiAppointmentItem(DateTime.Today.AddDays(1).AddHours(9), DateTime.Today.AddDays(1).AddHours(12), Convert.ToString("Appointment 2"));
+            A2 = new dbiAppointmentItem(DateTime.Today.AddDays(1).AddHours(9), DateTime.Today.AddDays(1).AddHours(12), "Appointment 2");
             A2.ContactID = Contact1.EntryID;
             A2.LocationID = Location1.EntryID;
             A2.TaskID = Task1.EntryID;
             dbicDayView1.Appointments.Add(A2);
 
-            A3 = new dbiAppointmentItem(DateTime.Today.AddDays(1).AddHours(5), DateTime.Today.AddDays(1).AddHours(8), Convert.ToString("Appointment 3"));
+            A3 = new dbiAppointmentItem(DateTime.Today.AddDays(1).AddHours(5), DateTime.Today.AddDays(1).AddHours(8), "Appointment 3");
             A3.ContactID = Contact2.EntryID;
             A3.LocationID = Location1.EntryID;
             A3.TaskID = Task2.EntryID;
             dbicDayView1.Appointments.Add(A3);
 
             // A4 (3:00 to 7:00) overlaps A1 (1:00 to 4:00) between 3:00 and 4:00 today.
-            A4 = new dbiAppointmentItem(DateTime.Today.AddHours(3), DateTime.Today.AddHours(7), Convert.ToString("Appointment 4"));
+            A4 = new dbiAppointmentItem(DateTime.Today.AddHours(3), DateTime.Today.AddHours(7), "Appointment 4");
             A4.ContactID = Contact1.EntryID;
             A4.LocationID = Location2.EntryID;
             A4.TaskID = Task1.EntryID;
