@@ -158,11 +158,7 @@ namespace belbeZo {
                 /// </summary>
                 public double CubeNumber(double dblNumber2Cube) { // Called from ucDropDown
 
-                    double dblAnswer;
-
-                    dblAnswer = dblNumber2Cube * dblNumber2Cube * dblNumber2Cube;
-
-                    return dblAnswer;
+                    return dblNumber2Cube * dblNumber2Cube * dblNumber2Cube;
                 }
 
                 /// <summary>
@@ -170,11 +166,7 @@ namespace belbeZo {
                 /// </summary>
                 public double SquareNumber(double dblNumber2Square) { // Called from ucDropDown
                     
-                    double dblAnswer;
-
-                    dblAnswer = dblNumber2Square * dblNumber2Square;
-
-                    return dblAnswer;
+                    return dblNumber2Square * dblNumber2Square;
                 }
             #endregion User Created
 

@@ -67,7 +67,7 @@ namespace belbeZo {
                 }
 
                 private void BelbeZoDropDown_Function2(object sender, EventArgs e) {
-                    this.BelbeZoDropDown.Value = _myHost.CubeNumber(Convert.ToDouble(this.BelbeZoDropDown.Value));
+                    this.BelbeZoDropDown.Value = _myHost.CubeNumber(this.BelbeZoDropDown.Value);
                     this.TextBoxValue.Text = Convert.ToString(this.BelbeZoDropDown.Value);
                     this.BelbeZoDropDown.Visible = false;
                     this.LabelCalcInstructions.Visible = false;
