@@ -144,9 +144,7 @@ namespace brimeTix
         {
             // Node text is stored as "date time;carrier;weight", so field 1 is the carrier. Text
             // with no ';' throws here.
-            string[] values = nodeText2Parse.Split(';');
-            string carrier = values[1];
-            return carrier;
+            return nodeText2Parse.Split(';')[1];
         }
 
         private void PictureBox1_Click(object sender, EventArgs e)
