@@ -271,8 +271,7 @@ namespace obveRex
             // The dialog opens on the current colour. Cancel leaves the sliders and swatch
             // untouched.
             ColorDialogSlide.Color = obveRexStandardHorz.BorderColor;
-            DialogResult result = ColorDialogSlide.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogSlide.ShowDialog() == DialogResult.OK)
             {
                 obveRexStandardHorz.BorderColor = ColorDialogSlide.Color;
                 obveRexStandardVert.BorderColor = obveRexStandardHorz.BorderColor;
@@ -284,8 +283,7 @@ namespace obveRex
         private void ButtonOuterBackColor_Click(object sender, EventArgs e)
         {
             ColorDialogSlide.Color = obveRexStandardHorz.BackColor;
-            DialogResult result = ColorDialogSlide.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogSlide.ShowDialog() == DialogResult.OK)
             {
                 obveRexStandardHorz.BackColor = ColorDialogSlide.Color;
                 obveRexStandardVert.BackColor = obveRexStandardHorz.BackColor;
@@ -303,8 +301,7 @@ namespace obveRex
         private void ButtonSlideInnerBackColor_Click(object sender, EventArgs e)
         {
             ColorDialogSlide.Color = obveRexStandardHorz.InnerColor;
-            DialogResult result = ColorDialogSlide.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogSlide.ShowDialog() == DialogResult.OK)
             {
                 obveRexStandardHorz.InnerColor = ColorDialogSlide.Color;
                 obveRexStandardVert.InnerColor = obveRexStandardHorz.InnerColor;
@@ -320,8 +317,7 @@ namespace obveRex
         private void ButtonSlideInnerGradTo_Click(object sender, EventArgs e)
         {
             ColorDialogSlide.Color = obveRexStandardHorz.InnerColorTo;
-            DialogResult result = ColorDialogSlide.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogSlide.ShowDialog() == DialogResult.OK)
             {
                 obveRexStandardHorz.InnerColorTo = ColorDialogSlide.Color;
                 obveRexStandardVert.InnerColorTo = obveRexStandardHorz.InnerColorTo;
@@ -337,8 +333,7 @@ namespace obveRex
         private void ButtonSlideForeColor_Click(object sender, EventArgs e)
         {
             ColorDialogSlide.Color = obveRexStandardHorz.ForeColor;
-            DialogResult result = ColorDialogSlide.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogSlide.ShowDialog() == DialogResult.OK)
             {
                 obveRexStandardHorz.ForeColor = ColorDialogSlide.Color;
                 // Both sliders take the dialog colour directly, not a copy from the horizontal
