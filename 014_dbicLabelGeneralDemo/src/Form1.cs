@@ -61,33 +61,30 @@ namespace dbicLabel_General_Demo
             // The dialog opens on the label's current colour. If the dialog is cancelled, the
             // label and its swatch stay as they were.
             ColorDialogLabel.Color = dbicLabelStandard.ShadowColor;
-            DialogResult result = ColorDialogLabel.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogLabel.ShowDialog() == DialogResult.OK)
             {
                 dbicLabelStandard.ShadowColor = ColorDialogLabel.Color;
-                LabelShadowTextColor.BackColor = (Color)dbicLabelStandard.ShadowColor;
+                LabelShadowTextColor.BackColor = dbicLabelStandard.ShadowColor;
             }
         }
 
         private void ButtonOutlineColour_Click(object sender, EventArgs e)
         {
             ColorDialogLabel.Color = dbicLabelStandard.OutlineColor;
-            DialogResult result = ColorDialogLabel.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogLabel.ShowDialog() == DialogResult.OK)
             {
                 dbicLabelStandard.OutlineColor = ColorDialogLabel.Color;
-                LabelOutlineTextColor.BackColor = (Color)dbicLabelStandard.OutlineColor;
+                LabelOutlineTextColor.BackColor = dbicLabelStandard.OutlineColor;
             }
         }
 
         private void ButtonLabelBorderColor_Click(object sender, EventArgs e)
         {
             ColorDialogLabel.Color = dbicLabelStandard.BorderColor;
-            DialogResult result = ColorDialogLabel.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogLabel.ShowDialog() == DialogResult.OK)
             {
                 dbicLabelStandard.BorderColor = ColorDialogLabel.Color;
-                LabelBorder_Color.BackColor = (Color)dbicLabelStandard.BorderColor;
+                LabelBorder_Color.BackColor = dbicLabelStandard.BorderColor;
             }
         }
 
@@ -182,8 +179,7 @@ namespace dbicLabel_General_Demo
         private void ButtonLabelBackColor_Click(object sender, EventArgs e)
         {
             ColorDialogLabel.Color = dbicLabelStandard.BackColor;
-            DialogResult result = ColorDialogLabel.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogLabel.ShowDialog() == DialogResult.OK)
             {
                 dbicLabelStandard.BackColor = ColorDialogLabel.Color;
                 LabelBackColor.BackColor = dbicLabelStandard.BackColor;
@@ -197,8 +193,7 @@ namespace dbicLabel_General_Demo
         private void ButtonLabelGradTo_Click(object sender, EventArgs e)
         {
             ColorDialogLabel.Color = dbicLabelStandard.BackColorTo;
-            DialogResult result = ColorDialogLabel.ShowDialog();
-            if (result == DialogResult.OK)
+            if (ColorDialogLabel.ShowDialog() == DialogResult.OK)
             {
                 dbicLabelStandard.BackColorTo = ColorDialogLabel.Color;
                 LabelColorTo.BackColor = dbicLabelStandard.BackColorTo;
@@ -373,15 +368,15 @@ namespace dbicLabel_General_Demo
             // label. This keeps the swatch showing what the label actually holds.
             dbicLabelStandard.BorderType = Dbi.enumBorderType.RoundEdge;
             dbicLabelStandard.BorderColor = Color.Transparent;
-            LabelBorder_Color.BackColor = (Color)dbicLabelStandard.BorderColor;
+            LabelBorder_Color.BackColor = dbicLabelStandard.BorderColor;
 
             dbicLabelStandard.ShadowColor = Color.Transparent;
-            LabelShadowTextColor.BackColor = (Color)dbicLabelStandard.ShadowColor;
+            LabelShadowTextColor.BackColor = dbicLabelStandard.ShadowColor;
             CheckBoxShadowText.Checked = false;
 
-            dbicLabelStandard.OutlineColor = (Color)Color.Transparent;
+            dbicLabelStandard.OutlineColor = Color.Transparent;
             dbicLabelStandard.OutlineSize = (float)31.0;
-            LabelOutlineTextColor.BackColor = (Color)dbicLabelStandard.OutlineColor;
+            LabelOutlineTextColor.BackColor = dbicLabelStandard.OutlineColor;
 
             //label options
             dbicLabelStandard.BackColor = Color.White;
