@@ -1344,7 +1344,7 @@ namespace DayViewTimeLine
         {
             // The designer sets a fixed title, but it is replaced with the hovered control's Name
             // each time a tip appears.
-            ToolTip1.ToolTipTitle = (string)e.AssociatedControl.Name;
+            ToolTip1.ToolTipTitle = e.AssociatedControl.Name;
         }
 
         private void LinkLabelShowdbicDayViewProperties_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
