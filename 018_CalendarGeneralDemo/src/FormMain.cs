@@ -98,7 +98,7 @@ namespace CalendarGeneralDemo
         private void dbicCalendar1_ArrowIndicatorClick(object sender, ArrowIndicatorClickEventArgs e)
         {
             string ttInfo = "";
-            bool hasAppt, multiDay;
+            bool hasAppt, onlyTimes;
             bool first = false;
 
             // clear tool tips
@@ -111,7 +111,7 @@ namespace CalendarGeneralDemo
             foreach (dbiAppointmentItem appt in dbicCalendar1.Appointments)
             {
                 hasAppt = false;
-                multiDay = false;
+                onlyTimes = false;
                 // An appointment counts for the clicked date if it starts on it, ends on it, or
                 // spans across it. Only an appointment that starts and ends on the clicked date
                 // gets time-only text. All others show full dates.
@@ -119,19 +119,19 @@ namespace CalendarGeneralDemo
                 {
                     hasAppt = true;
                     if (appt.End.Date == e.Date)
-                        multiDay = true;
+                        onlyTimes = true;
                     else
-                        multiDay = false;
+                        onlyTimes = false;
                 }
                 else if (appt.End.Date == e.Date)
                 {
                     hasAppt = true;
-                    multiDay = false;
+                    onlyTimes = false;
                 }
                 else if (appt.Start.Date < e.Date && appt.End.Date > e.Date)
                 {
                     hasAppt = true;
-                    multiDay = false;
+                    onlyTimes = false;
                 }
 
                 // found appointment so add tooltip info
@@ -144,7 +144,7 @@ namespace CalendarGeneralDemo
                         first = true;
 
                     // add appointment time span
-                    if (multiDay)
+                    if (onlyTimes)
                     {
                         ttInfo = ttInfo + "From: " + appt.Start.ToString("hh:mm tt");
                         ttInfo = ttInfo + " To: " + appt.End.ToString("hh:mm tt");
@@ -454,8 +454,7 @@ namespace CalendarGeneralDemo
             // only that sixth date is removed.
             if (dbicCalendar1.SelectedDates.Count == NumericUpDownMaxSelected.Value + 1)
             {
-                DateTime lastDate = _lastDateClicked;
-                dates.Remove(lastDate);
+                dates.Remove(_lastDateClicked);
             }
             else if (_lastDateClicked == dates[0])
             {
