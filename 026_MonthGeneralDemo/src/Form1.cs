@@ -138,8 +138,8 @@ public partial class Form1 : Form
     private void dbicMonth1_ArrowIndicatorClick(object sender, DateEventArgs e)
     {
         var time = "";
-        var isTimeOnly = false;
-        var isLastAppointment = false;
+        var include = false;
+        var onlyTimes = false;
         var hasAppointments = false;
 
         // get rid of any other tool tips
@@ -153,43 +153,43 @@ public partial class Form1 : Form
         {
             // Both flags are reset for each appointment so values from an earlier item don't carry
             // over.
-            isTimeOnly = false;
-            isLastAppointment = false;
+            include = false;
+            onlyTimes = false;
 
-            // isTimeOnly marks any appointment that touches e.Date: it starts there, ends there,
-            // or spans across it. isLastAppointment marks one that starts and ends on that same
+            // include marks any appointment that touches e.Date: it starts there, ends there,
+            // or spans across it. onlyTimes marks one that starts and ends on that same
             // day.
             if (appointmentItem.Start.Date == e.Date)
             {
-                isTimeOnly = true;
+                include = true;
                 if (appointmentItem.End.Date == e.Date)
                 {
-                    isLastAppointment = true;
+                    onlyTimes = true;
                 }
                 else
                 {
-                    isLastAppointment = false;
+                    onlyTimes = false;
                 }
             }
             else
             {
                 if (appointmentItem.End.Date == e.Date)
                 {
-                    isTimeOnly = true;
-                    isLastAppointment = false;
+                    include = true;
+                    onlyTimes = false;
                 }
                 else
                 {
                     if (appointmentItem.Start.Date < e.Date && appointmentItem.End.Date > e.Date)
                     {
-                        isTimeOnly = true;
-                        isLastAppointment = false;
+                        include = true;
+                        onlyTimes = false;
                     }
                 }
             }
 
             // fill in appointment detail
-            if (isTimeOnly)
+            if (include)
             {
                 // Entries after the first are separated by a blank line. The first entry gets no
                 // leading break.
@@ -203,7 +203,7 @@ public partial class Form1 : Form
                 }
                 // An appointment that lies within one day shows only times. One that spans days
                 // shows full dates, so the reader can see where it starts and ends.
-                if (isLastAppointment)
+                if (onlyTimes)
                 {
                     time += "From: " + appointmentItem.Start.ToString("hh:mm tt");
                     time += " To: " + appointmentItem.End.ToString("hh:mm tt");
