@@ -267,9 +267,7 @@ namespace dbicListReporting
                             CustomerName = custrows[0]["CustomerName"].ToString();
                         else
                             CustomerName = "Customer " + currentRow["CustomerID"].ToString() + " Not Found";
-                        DateTime lngColumn2 = (DateTime)currentRow["InvoiceDate"];
-                        string lngColumn3 = lngColumn2.ToString("MMMM dd, yyyy");
-                        nodeItem.Text = lngColumn3 + "  Invoice # " + currentRow["InvoiceID"].ToString() + " - " + CustomerName;
+                        nodeItem.Text = ((DateTime)currentRow["InvoiceDate"]).ToString("MMMM dd, yyyy") + "  Invoice # " + currentRow["InvoiceID"].ToString() + " - " + CustomerName;
                         nodeItem.Header = true;
                         nodeItem.BackColor = dbicListReports.SelectedBackColor;
                         nodeItem.ForeColor = Color.Black;
