@@ -131,8 +131,7 @@ namespace quavaLio
                     var foundRows = ContactDetail.Select("ContactID = " + e.NodeItem.Tag.ToString());
                     foreach (DataRow MyContactDetailRow in foundRows)
                     {
-                        var ContactDateTimeX = (DateTime)MyContactDetailRow["ContactDateTime"];
-                        var mListDate = ContactDateTimeX.ToString("MM/dd/yyyy");
+                        var mListDate = ((DateTime)MyContactDetailRow["ContactDateTime"]).ToString("MM/dd/yyyy");
                         // Each record becomes one row whose cells are separated by ";": subject,
                         // date, time, type, an empty follow-up cell, an empty sort cell, and "0"
                         // for notes. The follow-up and sort cells are filled in just below.
@@ -174,8 +173,7 @@ namespace quavaLio
                 {
                     // The cell text is in MM/dd/yyyy form, so it is parsed with en-US. Parsing it
                     // with the current culture could swap day and month or throw.
-                    var m_date = Convert.ToDateTime(e.Text, ci);
-                    datePicker.Value = m_date;
+                    datePicker.Value = Convert.ToDateTime(e.Text, ci);
                 }
                 if (e.ColumnIndex == 2)
                 {
