@@ -368,8 +368,7 @@ namespace  dbicExplorerBar
 			dbiExplorerItem item = new dbiExplorerItem();
 			// Only dbiExplorerItem data is accepted. Any other drag shows no drop effect and
 			// leaves the list colour unchanged.
-			bool droppedOK = e.Data.GetDataPresent(typeof(dbiExplorerItem));
-			if (droppedOK == true)
+			if (e.Data.GetDataPresent(typeof(dbiExplorerItem)))
 			{
 				e.Effect = DragDropEffects.All;
 				ListBox1.BackColor = SystemColors.Info;
@@ -383,8 +382,7 @@ namespace  dbicExplorerBar
 		private void ListBox1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 			dbiExplorerItem item = new dbiExplorerItem();
-			bool droppedOK = e.Data.GetDataPresent(typeof(dbiExplorerItem));
-			if (droppedOK == true)
+			if (e.Data.GetDataPresent(typeof(dbiExplorerItem)))
 			{
 				item = (dbiExplorerItem)e.Data.GetData(typeof(dbiExplorerItem));
 				ListBox1.Items.Add(item.Text + " Object");
