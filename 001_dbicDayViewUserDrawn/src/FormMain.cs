@@ -888,50 +888,49 @@ namespace dbicDayViewUserDrawn
 							e.PaintText = false;
 
 							Rectangle newRect = new Rectangle(e.Rect.X + iX, e.Rect.Y, e.Rect.Width, e.Rect.Height);
-							Rectangle newMargin = new Rectangle(e.Rect.X, e.Rect.Y, 5, e.Rect.Height);
 							e.Graphics.FillRectangle(Brushes.LightGoldenrodYellow, newRect);
 
 							//define margin line and three hole punches
 							e.Graphics.DrawLine (Pens.Red, e.Rect.X + iX, e.Rect.Y, e.Rect.X + iX, e.Rect.Y + e.Rect.Height);
 
-							long days = default(long);
+							long slots = default(long);
 
 							if (e.Appointment.AllDayEvent == false)
 							{
 								// Counts how many TimeIncrement slots the appointment covers and
 								// rounds up, e.g. 150 minutes with 30-minute slots gives 5. This
 								// count sets both the number of ruled lines and the hole spacing.
-								days = this.DateDiff(e.Appointment.Start, e.Appointment.End) / dbicDayView1.TimeIncrement;
+								slots = this.DateDiff(e.Appointment.Start, e.Appointment.End) / dbicDayView1.TimeIncrement;
 
 								//round up
-								double roundDays = (double)DateDiff(e.Appointment.Start, e.Appointment.End) / dbicDayView1.TimeIncrement;
+								double roundSlots = (double)DateDiff(e.Appointment.Start, e.Appointment.End) / dbicDayView1.TimeIncrement;
 
-								if (roundDays > days)
-									days = days + 1;
+								if (roundSlots > slots)
+									slots = slots + 1;
 							}
 							else
 							{
 								// All-day appointments get a single ruled line.
-								days = 1;
+								slots = 1;
 							}
 
 							// An even slot count punches a round hole in every second slot (i = 0,
 							// 2, ...). An odd count does the same up to the second-to-last slot
 							// and then draws a half-oval arc in the last slot, e.g. 5 slots give
 							// holes at 0 and 2 and the arc at slot 4.
-							if ((days % 2) == 0)
+							if ((slots % 2) == 0)
 							{
-								//even number of days
+								//even number of slots
 								//draw a circle at the top and bottom
-								//we will draw as many holes as we needed based on modulo of number of days
-								long interim = e.Rect.Height / days;
+								//we will draw as many holes as we needed based on modulo of number of slots
+								long interim = e.Rect.Height / slots;
 
-								for (int i = 0; i <= days - 1; i++)
+								for (int i = 0; i <= slots - 1; i++)
 								{
 									if ((i % 2) == 0)
 									{
-										e.Graphics.FillEllipse(Brushes.White, (float)(e.Rect.X + iX + 2), (float)(e.Rect.Y + 15 + (i * interim)), 10.0f, 10.0f);
-										e.Graphics.DrawEllipse(Pens.Black, (float)(e.Rect.X + iX + 2), (float)(e.Rect.Y + 15 + (i * interim)), 10.0f, 10.0f);
+										e.Graphics.FillEllipse(Brushes.White, e.Rect.X + iX + 2, e.Rect.Y + 15 + (i * interim), 10.0f, 10.0f);
+										e.Graphics.DrawEllipse(Pens.Black, e.Rect.X + iX + 2, e.Rect.Y + 15 + (i * interim), 10.0f, 10.0f);
 									}
 
 								}
@@ -939,26 +938,26 @@ namespace dbicDayViewUserDrawn
 							}
 							else
 							{
-								//odd number of days
+								//odd number of slots
 								//we'll do odd number of holes, first, and last of which are ovals and not circles
-								long interim = e.Rect.Height / days;
+								long interim = e.Rect.Height / slots;
 
 								int i;
 
-								for (i = 0; i <= days - 2; i++)
+								for (i = 0; i <= slots - 2; i++)
 								{
 									if ((i % 2) == 0)
 									{
-										e.Graphics.FillEllipse(Brushes.White, (float)(e.Rect.X + iX + 2), (float)(e.Rect.Y + 15 + (i * interim)), 10.0f, 10.0f);
-										e.Graphics.DrawEllipse(Pens.Black, (float)(e.Rect.X + iX + 2), (float)(e.Rect.Y + 15 + (i * interim)), 10.0f, 10.0f);
+										e.Graphics.FillEllipse(Brushes.White, e.Rect.X + iX + 2, e.Rect.Y + 15 + (i * interim), 10.0f, 10.0f);
+										e.Graphics.DrawEllipse(Pens.Black, e.Rect.X + iX + 2, e.Rect.Y + 15 + (i * interim), 10.0f, 10.0f);
 									}
 								}
 
-								i = (int)(days - 1);
+								i = (int)(slots - 1);
 
 								//paper punches
 								System.Drawing.Drawing2D.GraphicsPath gp1 = new System.Drawing.Drawing2D.GraphicsPath();
-								gp1.AddArc((float)(e.Rect.X + iX + 2), (float)(e.Rect.Y + 15 + (i * interim)), 10.0f, 5.0f, 0.0f, -180.0f);
+								gp1.AddArc(e.Rect.X + iX + 2, e.Rect.Y + 15 + (i * interim), 10.0f, 5.0f, 0.0f, -180.0f);
 								e.Graphics.FillPath(Brushes.White, gp1);
 								e.Graphics.DrawPath(Pens.Black, gp1);
 
@@ -966,7 +965,7 @@ namespace dbicDayViewUserDrawn
 
 							// Line spacing is the rectangle height divided by the slot count, e.g.
 							// 150 pixels over 5 slots puts a ruled line every 30 pixels.
-							long SpaceBetweenEachLine = e.Rect.Height / days;
+							long SpaceBetweenEachLine = e.Rect.Height / slots;
 							string Text = e.Appointment.Text;
 							int pos = 0;
 							//set the max width of grid line extensions
@@ -977,8 +976,8 @@ namespace dbicDayViewUserDrawn
 							//get the iteration number chars per line, used for substring function
 							int charFit = 0;
 
-							//loop through the number of days
-							for (int i = 1; i <= days; i++)
+							//loop through the number of slots
+							for (int i = 1; i <= slots; i++)
 							{
 								e.Graphics.DrawLine(Pens.Black, e.Rect.X + iX + 15, e.Rect.Y + (i * SpaceBetweenEachLine), e.Rect.X + iX + 15 + (e.Rect.Width - 15), (float)(e.Rect.Y + (int)(i * SpaceBetweenEachLine)));
 
