@@ -86,10 +86,10 @@ namespace dbicDial
 
 
         // This function displays user control and hides other
-        private void pageSelected(int buttonClicked)
+        private void pageSelected(int pageIndex)
         {
             // Any value other than 0 or 1 matches no case and leaves the shown page unchanged.
-            switch (buttonClicked)
+            switch (pageIndex)
             {
                 case 0:
                     if (ucPage0 == null)
