@@ -34,10 +34,13 @@ namespace dbicListSearchSort
 
             // Starts sorted by date, matching the first entry selected below.
             dbicListSearchSort.Sort(2);
-            if (dbicListSearchSort.Items.Count > 0) dbicListSearchSort.Items[0].Selected = true;
+            if (dbicListSearchSort.Items.Count > 0)
+            {
+                dbicListSearchSort.Items[0].Selected = true;
 
-            // Ensure visibility
-            if (dbicListSearchSort.Items.Count > 0) dbicListSearchSort.ScrollToNode(dbicListSearchSort.Items[0]);
+                // Ensure visibility
+                dbicListSearchSort.ScrollToNode(dbicListSearchSort.Items[0]);
+            }
 
             // Select list as control
             dbicListSearchSort.Select();
