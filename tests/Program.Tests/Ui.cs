@@ -133,7 +133,7 @@ namespace Program.Tests
             try
             {
                 click();
-                for (int i = 0; i < 300 && !File.Exists(log); i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 300 && !(File.Exists(log) && new FileInfo(log).Length > 0); i++) System.Threading.Thread.Sleep(100);
                 return File.Exists(log) ? File.ReadAllText(log) : "";
             }
             finally { Environment.SetEnvironmentVariable("PATH", path); }
